@@ -1,0 +1,22 @@
+namespace Prilara.Core.ViewModels
+{
+    using Cirrious.MvvmCross.ViewModels;
+    using Cynovio.Temai.AppModel.Business.User.Models;
+    using System.Windows.Input;
+
+    public class AppNavigationViewModel : ViewModelBase
+    {
+        public ICommand EnterCommand
+        {
+            get
+            {
+                return new MvxCommand(() =>
+                {
+                    this.ShowViewModel<LoginViewModel>();
+                });
+            }
+        }
+
+
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using Android.OS;
+
+namespace Prilara.Droid.Services
+{
+    public class MAsyncTask : AsyncTask
+    {
+        Runnable runnable;
+
+        public MAsyncTask(Runnable r)
+        {
+            this.runnable = r;
+        }
+
+        protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
+        {
+            // Gives this worker thread a Looper before the runnable runs. Loop() then blocks until
+            // the looper quits, so null is returned only after that.
+            Android.OS.Looper.Prepare();
+
+            runnable.Run();
+
+            Android.OS.Looper.Loop();
+
+            return null;
+        }
+    }
+}

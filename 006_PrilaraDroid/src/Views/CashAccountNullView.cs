@@ -1,0 +1,28 @@
+using System.Diagnostics;
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Cirrious.MvvmCross.Binding.Droid.BindingContext;
+using Cirrious.MvvmCross.Droid.Fragging.Fragments;
+using Cirrious.MvvmCross.Droid.Views;
+using Cirrious.MvvmCross.ViewModels;
+using Android.Support.V4.App;
+using Prilara.Core.ViewModels;
+
+namespace Prilara.Droid.Views
+{
+    /// <summary>
+    /// Portrait only, and rotation and keyboard changes do not recreate the activity. The screen
+    /// only shows its bound layout.
+    /// </summary>
+    [Activity(Label = "", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait)]
+    public class CashAccountNullView : BaseActivity
+    {
+
+        protected override void OnViewModelSet()
+        {
+            base.OnViewModelSet ();
+            this.SetContentWithHeader (Resource.Layout.CashAccountNullView);
+        }
+    }
+}
