@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using Prilara.Core.ViewModels;
 using Cirrious.CrossCore;
-using Cirrious.CrossCore.Plugins;
 using Cirrious.MvvmCross.Plugins.Sqlite;
 
 namespace Prilara.Core.Services

@@ -250,13 +250,13 @@ namespace Prilara.Core.ViewModels
 				{
 					switch (result.data.AgentInfo.SettleAccountType)
 					{
-					case EnumPayWayModel.aliPay://支付宝
+					case EnumPayWayModel.Alipay://支付宝
 						CashAccountLogoColor = alipayLogoColor;
 						CashAccountLogo = alipayLogo;
 						CashAccount = result.data.AgentInfo.AlipayAccount;
 						cashAccountName = result.data.AgentInfo.AlipayName;
 						break;
-					case EnumPayWayModel.weChatPay://微信
+					case EnumPayWayModel.WxPay://微信
 						CashAccountLogoColor = weixinLogoColor;
 						CashAccountLogo = weixinLogo;
 						// The WeChat case reads the same AlipayAccount and AlipayName fields as

@@ -1,7 +1,6 @@
 namespace Prilara.Core.ViewModels
 {
     using Cirrious.MvvmCross.ViewModels;
-    using Cynovio.Temai.AppModel.Business.User.Models;
     using System.Windows.Input;
 
     public class AppNavigationViewModel : ViewModelBase

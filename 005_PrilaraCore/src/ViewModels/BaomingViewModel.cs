@@ -2,13 +2,11 @@ using Cirrious.MvvmCross.Plugins.Messenger;
 using Cynovio.Temai.AppModel;
 using System.Collections.Generic;
 using System.Linq;
-using Prilara.Core.Models;
 using Prilara.Core.Helper;
 using System;
 using Prilara.Core.Services;
 using Prilara.Core;
 using Cirrious.MvvmCross.ViewModels;
-using Cirrious.MvvmCross.Localization;
 
 namespace Prilara.Core.ViewModels
 {
@@ -285,15 +283,15 @@ namespace Prilara.Core.ViewModels
                 // success screen, 1302 opens the fail screen, and 1303 means the user is
                 // registered and signed in. Any other code shows nothing and only clears
                 // IsHandling.
-                if (result.errorcode == 1301)
+                if (result.errorcode == ErrorCode.ERROR_Step2)
                 {
                     ShowViewModel<BaomingSuccessViewModel>();
                 }
-                else if (result.errorcode == 1302)
+                else if (result.errorcode == ErrorCode.ERROR_Step3)
                 {
                     ShowViewModel<BaomingFailViewModel>();
                 }
-                else if (result.errorcode == 1303)
+                else if (result.errorcode == ErrorCode.ERROR_Step4)
                 {
                     // For code 1303, msg carries the token and data carries the user id. Both are
                     // stored before the login call so that the call can use them.

@@ -2,7 +2,6 @@ using System;
 using Cirrious.MvvmCross.ViewModels;
 using Prilara.Core.Services;
 using Prilara.Core.Helper;
-using Cynovio.Temai.AppModel.Request;
 using Cynovio.Temai.AppModel;
 using Cynovio.Temai.AppModel.PageModel;
 

@@ -8,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prilara.Core.Extensions;
+using MessageType = Prilara.Core.Components.MessageType;
 using Prilara.Core.Helper;
 using Prilara.Core.Components;
 using Prilara.Core.Converters;

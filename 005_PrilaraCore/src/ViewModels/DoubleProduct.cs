@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Cirrious.MvvmCross.ViewModels;
 using Cynovio.Temai.AppModel;
 using Cynovio.Temai.AppModel.PageModel;
-using Cynovio.Temai.AppModel.Request;
 using Prilara.Core.Helper;
 using Prilara.Core.Services;
 

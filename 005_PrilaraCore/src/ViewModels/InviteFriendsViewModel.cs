@@ -1,7 +1,6 @@
 using Cirrious.MvvmCross.ViewModels;
 using Cynovio.Temai.AppModel;
 using Cynovio.Temai.AppModel.PageModel;
-using Cynovio.Temai.AppModel.Request;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

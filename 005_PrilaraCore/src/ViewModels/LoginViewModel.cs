@@ -170,16 +170,16 @@ namespace Prilara.Core.ViewModels
                     // These three codes come back with success false but still hold a user id and
                     // token, so the session is saved before the user is routed to the matching
                     // sign-up screen.
-                    case ErrorCode.BaomingFailOrNotSure://1300:
+                    case ErrorCode.ERROR_Step1://1300:
                         UpdateLoginStatus(loginresult, UserName);
                         ShowViewModel<BaomingViewModel>(new Dictionary<string, string>
                             { { "phone", UserName } });
                         break;
-                    case ErrorCode.BaomingOkAndNotPassAudit://1301:
+                    case ErrorCode.ERROR_Step2://1301:
                         UpdateLoginStatus(loginresult, UserName);
                         ShowViewModel<BaomingSuccessViewModel>();
                         break;
-                    case ErrorCode.BaomingOkAndPassAudit://1302:
+                    case ErrorCode.ERROR_Step3://1302:
                         UpdateLoginStatus(loginresult, UserName);
                         ShowViewModel<BaomingFailViewModel>();
                         break;

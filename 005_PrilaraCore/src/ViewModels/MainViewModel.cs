@@ -202,7 +202,7 @@ namespace Prilara.Core.ViewModels
             switch (tag)
             {
                 case "我的店":
-                    ShopVM.Refresh();
+                    ShopVM.Refresh(null);
                     break;
             }
         }

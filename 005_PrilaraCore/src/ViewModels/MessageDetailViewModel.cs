@@ -557,11 +557,11 @@ namespace Prilara.Core.ViewModels
                 {
                     if (Replys == null || isRefresh)
                     {
-                        Replys = result.data.Data.ConvertToWrapperClass(this);
+                        Replys = WrapConverter.ConvertToWrapperClass(result.data.Data, this);
                     }
                     else
                     {
-                        Replys.AddRange(result.data.Data.ConvertToWrapperClass(this));
+                        Replys.AddRange(WrapConverter.ConvertToWrapperClass(result.data.Data, this));
                     }
                     RaisePropertyChanged(() => Replys);
                     this.pageindex = result.data.CurrentPage;

@@ -1,5 +1,4 @@
 using Cirrious.CrossCore;
-using Cirrious.CrossCore.Plugins;
 using Cirrious.MvvmCross.Plugins.Messenger;
 using Cirrious.MvvmCross.ViewModels;
 using Cynovio.Temai.AppModel;

@@ -1,7 +1,6 @@
 using System;
 using Cirrious.MvvmCross.ViewModels;
 using Cynovio.Temai.AppModel.PageModel;
-using Prilara.Core.Extensions;
 namespace Prilara.Core.ViewModels
 {
     /// <summary>

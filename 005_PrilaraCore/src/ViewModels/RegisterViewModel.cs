@@ -335,16 +335,16 @@ namespace Prilara.Core.ViewModels
                 // leaves the user on this screen.
                 switch (result.errorcode)
                 {
-                    case ErrorCode.RegisterLessThanData:
+                    case ErrorCode.ERROR_Step1:
                         ShowViewModel<BaomingViewModel>(new Dictionary<string, string> { { "phone", Phone } });
                         break;
-                    case ErrorCode.RegisterMoreThanData:
+                    case ErrorCode.ERROR_Step2:
                         ShowViewModel<BaomingSuccessViewModel>();
                         break;
-                    case ErrorCode.RegisterLimited:
+                    case ErrorCode.ERROR_Step3:
                         ShowViewModel<BaomingFailViewModel>();
                         break;
-                    case ErrorCode.renzhenging:
+                    case ErrorCode.ERROR_Step4:
                         ShowViewModel<MainViewModel>();
                         break;
                     default:

@@ -110,7 +110,7 @@ namespace Prilara.Core.ViewModels
 
             // A null result means the request gave no response. Any error code other than Success
             // leaves the button unchanged and shows an alert instead.
-            if (result != null && result.errorcode == ErrorCode.Success)
+            if (result != null && result.errorcode == ErrorCode.DEFAULT)
             {
                 this.AddedButtonText = "已上架";
                 this.ShareButtonEnable = false;

@@ -5,9 +5,7 @@ using Cirrious.MvvmCross.Plugins.Messenger;
 using Cirrious.MvvmCross.ViewModels;
 using Cynovio.Temai.AppModel;
 using Prilara.Core.Commands;
-using Prilara.Core.Enum;
 using Prilara.Core.Helper;
-using Prilara.Core.Models;
 using Prilara.Core.Services;
 
 namespace Prilara.Core.ViewModels

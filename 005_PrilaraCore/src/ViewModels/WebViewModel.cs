@@ -17,7 +17,7 @@ namespace Prilara.Core.ViewModels
         public WebViewModel()
         {
             count++;
-            MakeDefaultHeader();
+            MakeDefaultHeader("");
         }
 
         private bool selfLoad = true;

@@ -227,7 +227,7 @@ namespace Prilara.Core.ViewModels
                                 this.CashAccount = result.data.AgentInfo.AlipayAccount;
                                 this.SubmitEnable = true;
                                 break;
-                            case EnumPayWayModel.Weixin: //微信
+                            case EnumPayWayModel.WxPay: //微信
                                 this.CashAccountLogoColor = this.weixinLogoColor;
                                 this.CashAccountLogo = weixinLogo;
                                 this.CashAccount = result.data.AgentInfo.AlipayAccount;
