@@ -74,6 +74,12 @@ namespace Prilara.Droid {
             // aapt resource value: 0x7f040013
             public const int umeng_socialize_slide_out_from_bottom = 2130968595;
             
+            // aapt resource value: 0x7f040014
+            public const int roll_in = 2130968596;
+            
+            // aapt resource value: 0x7f040015
+            public const int roll_out = 2130968597;
+            
             static Animation() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -1267,6 +1273,51 @@ namespace Prilara.Droid {
             // aapt resource value: 0x7f020107
             public const int zd = 2130837767;
             
+            // aapt resource value: 0x7f020108
+            public const int active_point = 2130837768;
+            
+            // aapt resource value: 0x7f020109
+            public const int article_pic = 2130837769;
+            
+            // aapt resource value: 0x7f02010a
+            public const int auth_code_btn_unseleceted = 2130837770;
+            
+            // aapt resource value: 0x7f02010b
+            public const int categroy_btn_bg = 2130837771;
+            
+            // aapt resource value: 0x7f02010c
+            public const int fabu = 2130837772;
+            
+            // aapt resource value: 0x7f02010d
+            public const int ic_order = 2130837773;
+            
+            // aapt resource value: 0x7f02010e
+            public const int pricedrop = 2130837774;
+            
+            // aapt resource value: 0x7f02010f
+            public const int qianghuo = 2130837775;
+            
+            // aapt resource value: 0x7f020110
+            public const int scrolltabunder = 2130837776;
+            
+            // aapt resource value: 0x7f020111
+            public const int selector_dialog_button = 2130837777;
+            
+            // aapt resource value: 0x7f020112
+            public const int sumit_btn_seleceted = 2130837778;
+            
+            // aapt resource value: 0x7f020113
+            public const int tabselector = 2130837779;
+            
+            // aapt resource value: 0x7f020114
+            public const int voucher = 2130837780;
+            
+            // aapt resource value: 0x7f020115
+            public const int webview_progress = 2130837781;
+            
+            // aapt resource value: 0x7f020116
+            public const int yuding = 2130837782;
+            
             static Drawable() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -2318,6 +2369,393 @@ namespace Prilara.Droid {
             // aapt resource value: 0x7f0b0036
             public const int zzjx_mode = 2131427382;
             
+            // aapt resource value: 0x7f0b015b
+            public const int Addpicture_image = 2131427675;
+            
+            // aapt resource value: 0x7f0b015c
+            public const int BindableWebView = 2131427676;
+            
+            // aapt resource value: 0x7f0b015d
+            public const int ContentTitle = 2131427677;
+            
+            // aapt resource value: 0x7f0b015e
+            public const int HeaderLeft = 2131427678;
+            
+            // aapt resource value: 0x7f0b015f
+            public const int HeaderRight = 2131427679;
+            
+            // aapt resource value: 0x7f0b0160
+            public const int HeaderTitle = 2131427680;
+            
+            // aapt resource value: 0x7f0b0161
+            public const int HomeImageRolling = 2131427681;
+            
+            // aapt resource value: 0x7f0b0162
+            public const int HomeMessageListSearch = 2131427682;
+            
+            // aapt resource value: 0x7f0b0163
+            public const int HomeSearchEditView = 2131427683;
+            
+            // aapt resource value: 0x7f0b0164
+            public const int Isloading = 2131427684;
+            
+            // aapt resource value: 0x7f0b0165
+            public const int LoadState = 2131427685;
+            
+            // aapt resource value: 0x7f0b0166
+            public const int MessagesListView = 2131427686;
+            
+            // aapt resource value: 0x7f0b0167
+            public const int NavigationLeft = 2131427687;
+            
+            // aapt resource value: 0x7f0b0168
+            public const int NavigationRight = 2131427688;
+            
+            // aapt resource value: 0x7f0b0169
+            public const int PageHeader_LeftButton = 2131427689;
+            
+            // aapt resource value: 0x7f0b016a
+            public const int PageHeader_NotifyCount = 2131427690;
+            
+            // aapt resource value: 0x7f0b016b
+            public const int PageHeader_RightButton = 2131427691;
+            
+            // aapt resource value: 0x7f0b016c
+            public const int PageHeader_TVTitle = 2131427692;
+            
+            // aapt resource value: 0x7f0b016d
+            public const int PrilaraHome_HeaderListItem_RecommendImg = 2131427693;
+            
+            // aapt resource value: 0x7f0b016e
+            public const int PrilaraHome_HeaderListItem_RecommendImg2 = 2131427694;
+            
+            // aapt resource value: 0x7f0b016f
+            public const int PrilaraHome_JRRMListView = 2131427695;
+            
+            // aapt resource value: 0x7f0b0170
+            public const int PrilaraHome_ListView = 2131427696;
+            
+            // aapt resource value: 0x7f0b0171
+            public const int PrilaraHome_XLTMListView = 2131427697;
+            
+            // aapt resource value: 0x7f0b0172
+            public const int ReplyItem_ChildReplyModuleTextView1 = 2131427698;
+            
+            // aapt resource value: 0x7f0b0173
+            public const int ReplyItem_ChildReplyModuleTextView2 = 2131427699;
+            
+            // aapt resource value: 0x7f0b0174
+            public const int ReplyItem_ChildReplyModuleTextView3 = 2131427700;
+            
+            // aapt resource value: 0x7f0b0175
+            public const int ReplyItem_ImageModule_image1 = 2131427701;
+            
+            // aapt resource value: 0x7f0b0176
+            public const int ReplyItem_ImageModule_image2 = 2131427702;
+            
+            // aapt resource value: 0x7f0b0177
+            public const int ReplyItem_ImageModule_image3 = 2131427703;
+            
+            // aapt resource value: 0x7f0b0178
+            public const int SearchTabsListView = 2131427704;
+            
+            // aapt resource value: 0x7f0b0179
+            public const int TelvovexHome_ZZJX = 2131427705;
+            
+            // aapt resource value: 0x7f0b017a
+            public const int Title = 2131427706;
+            
+            // aapt resource value: 0x7f0b017b
+            public const int XLeft = 2131427707;
+            
+            // aapt resource value: 0x7f0b017c
+            public const int XRight = 2131427708;
+            
+            // aapt resource value: 0x7f0b017d
+            public const int XTitle = 2131427709;
+            
+            // aapt resource value: 0x7f0b017e
+            public const int actionBar = 2131427710;
+            
+            // aapt resource value: 0x7f0b017f
+            public const int actionBarBtn1 = 2131427711;
+            
+            // aapt resource value: 0x7f0b0180
+            public const int actionBarBtn2 = 2131427712;
+            
+            // aapt resource value: 0x7f0b0181
+            public const int actionBarBtn3 = 2131427713;
+            
+            // aapt resource value: 0x7f0b0182
+            public const int allbuydoubles = 2131427714;
+            
+            // aapt resource value: 0x7f0b0183
+            public const int attachment_container = 2131427715;
+            
+            // aapt resource value: 0x7f0b0184
+            public const int authcodeEditText = 2131427716;
+            
+            // aapt resource value: 0x7f0b0185
+            public const int back_xtextview = 2131427717;
+            
+            // aapt resource value: 0x7f0b0186
+            public const int backbtn = 2131427718;
+            
+            // aapt resource value: 0x7f0b0187
+            public const int border = 2131427719;
+            
+            // aapt resource value: 0x7f0b0188
+            public const int btnHeader_Left = 2131427720;
+            
+            // aapt resource value: 0x7f0b0189
+            public const int btnHeader_Right = 2131427721;
+            
+            // aapt resource value: 0x7f0b018a
+            public const int btnLeft = 2131427722;
+            
+            // aapt resource value: 0x7f0b018b
+            public const int btnRight = 2131427723;
+            
+            // aapt resource value: 0x7f0b018c
+            public const int buyView_product_img = 2131427724;
+            
+            // aapt resource value: 0x7f0b018d
+            public const int classheader_contentlayout = 2131427725;
+            
+            // aapt resource value: 0x7f0b018e
+            public const int classheader_title = 2131427726;
+            
+            // aapt resource value: 0x7f0b018f
+            public const int dotLinearLayout = 2131427727;
+            
+            // aapt resource value: 0x7f0b0190
+            public const int dropdownhometv = 2131427728;
+            
+            // aapt resource value: 0x7f0b0191
+            public const int dropdownicontv = 2131427729;
+            
+            // aapt resource value: 0x7f0b0192
+            public const int header1 = 2131427730;
+            
+            // aapt resource value: 0x7f0b0193
+            public const int headerTextView = 2131427731;
+            
+            // aapt resource value: 0x7f0b0194
+            public const int header_center = 2131427732;
+            
+            // aapt resource value: 0x7f0b0195
+            public const int header_left = 2131427733;
+            
+            // aapt resource value: 0x7f0b0196
+            public const int header_right = 2131427734;
+            
+            // aapt resource value: 0x7f0b0197
+            public const int header_title = 2131427735;
+            
+            // aapt resource value: 0x7f0b0198
+            public const int headerleft_button = 2131427736;
+            
+            // aapt resource value: 0x7f0b0199
+            public const int headerright_button = 2131427737;
+            
+            // aapt resource value: 0x7f0b019a
+            public const int icon = 2131427738;
+            
+            // aapt resource value: 0x7f0b019b
+            public const int image = 2131427739;
+            
+            // aapt resource value: 0x7f0b019c
+            public const int imageThree = 2131427740;
+            
+            // aapt resource value: 0x7f0b019d
+            public const int imageTwo = 2131427741;
+            
+            // aapt resource value: 0x7f0b019e
+            public const int image_top = 2131427742;
+            
+            // aapt resource value: 0x7f0b019f
+            public const int img_navigation1 = 2131427743;
+            
+            // aapt resource value: 0x7f0b01a0
+            public const int img_navigation2 = 2131427744;
+            
+            // aapt resource value: 0x7f0b01a1
+            public const int img_navigation3 = 2131427745;
+            
+            // aapt resource value: 0x7f0b01a2
+            public const int left = 2131427746;
+            
+            // aapt resource value: 0x7f0b01a3
+            public const int leftItem = 2131427747;
+            
+            // aapt resource value: 0x7f0b01a4
+            public const int left_view = 2131427748;
+            
+            // aapt resource value: 0x7f0b01a5
+            public const int listview = 2131427749;
+            
+            // aapt resource value: 0x7f0b01a6
+            public const int lv = 2131427750;
+            
+            // aapt resource value: 0x7f0b01a7
+            public const int message_count = 2131427751;
+            
+            // aapt resource value: 0x7f0b01a8
+            public const int messagebox_button = 2131427752;
+            
+            // aapt resource value: 0x7f0b01a9
+            public const int messagebox_content = 2131427753;
+            
+            // aapt resource value: 0x7f0b01aa
+            public const int messagebox_title = 2131427754;
+            
+            // aapt resource value: 0x7f0b01ab
+            public const int myWebView = 2131427755;
+            
+            // aapt resource value: 0x7f0b01ac
+            public const int navigation_pagercontent = 2131427756;
+            
+            // aapt resource value: 0x7f0b01ad
+            public const int notifylabel = 2131427757;
+            
+            // aapt resource value: 0x7f0b01ae
+            public const int photoviewer_backbtn = 2131427758;
+            
+            // aapt resource value: 0x7f0b01af
+            public const int photoviewer_indexbtn = 2131427759;
+            
+            // aapt resource value: 0x7f0b01b0
+            public const int photoviewer_save = 2131427760;
+            
+            // aapt resource value: 0x7f0b01b1
+            public const int photoviewer_viewpager = 2131427761;
+            
+            // aapt resource value: 0x7f0b01b2
+            public const int ptrLayout = 2131427762;
+            
+            // aapt resource value: 0x7f0b01b3
+            public const int ptr_frame = 2131427763;
+            
+            // aapt resource value: 0x7f0b01b4
+            public const int pwdEditText = 2131427764;
+            
+            // aapt resource value: 0x7f0b01b5
+            public const int refresh = 2131427765;
+            
+            // aapt resource value: 0x7f0b01b6
+            public const int replies = 2131427766;
+            
+            // aapt resource value: 0x7f0b01b7
+            public const int right = 2131427767;
+            
+            // aapt resource value: 0x7f0b01b8
+            public const int rightItem = 2131427768;
+            
+            // aapt resource value: 0x7f0b01b9
+            public const int scroll2Top = 2131427769;
+            
+            // aapt resource value: 0x7f0b01ba
+            public const int scrollTabBar = 2131427770;
+            
+            // aapt resource value: 0x7f0b01bb
+            public const int sharepanel_cancel_btn = 2131427771;
+            
+            // aapt resource value: 0x7f0b01bc
+            public const int single_filtrate = 2131427772;
+            
+            // aapt resource value: 0x7f0b01bd
+            public const int single_tag_filter = 2131427773;
+            
+            // aapt resource value: 0x7f0b01be
+            public const int single_tag_lirun = 2131427774;
+            
+            // aapt resource value: 0x7f0b01bf
+            public const int sv = 2131427775;
+            
+            // aapt resource value: 0x7f0b01c0
+            public const int teammember_listView = 2131427776;
+            
+            // aapt resource value: 0x7f0b01c1
+            public const int textView_title = 2131427777;
+            
+            // aapt resource value: 0x7f0b01c2
+            public const int text_title = 2131427778;
+            
+            // aapt resource value: 0x7f0b01c3
+            public const int textview_menu_cancel = 2131427779;
+            
+            // aapt resource value: 0x7f0b01c4
+            public const int textview_menu_copy = 2131427780;
+            
+            // aapt resource value: 0x7f0b01c5
+            public const int title_content_textview = 2131427781;
+            
+            // aapt resource value: 0x7f0b01c6
+            public const int title_right_xtextview = 2131427782;
+            
+            // aapt resource value: 0x7f0b01c7
+            public const int tl = 2131427783;
+            
+            // aapt resource value: 0x7f0b01c8
+            public const int tvNotify = 2131427784;
+            
+            // aapt resource value: 0x7f0b01c9
+            public const int tvRightBtn = 2131427785;
+            
+            // aapt resource value: 0x7f0b01ca
+            public const int tvTitle = 2131427786;
+            
+            // aapt resource value: 0x7f0b01cb
+            public const int tv_header_left = 2131427787;
+            
+            // aapt resource value: 0x7f0b01cc
+            public const int tv_header_right = 2131427788;
+            
+            // aapt resource value: 0x7f0b01cd
+            public const int tv_header_title = 2131427789;
+            
+            // aapt resource value: 0x7f0b01ce
+            public const int tview = 2131427790;
+            
+            // aapt resource value: 0x7f0b01cf
+            public const int txtHeaderRightText = 2131427791;
+            
+            // aapt resource value: 0x7f0b01d0
+            public const int txtHeaderTitle = 2131427792;
+            
+            // aapt resource value: 0x7f0b01d1
+            public const int txtLeft = 2131427793;
+            
+            // aapt resource value: 0x7f0b01d2
+            public const int txtRight = 2131427794;
+            
+            // aapt resource value: 0x7f0b01d3
+            public const int txt_header = 2131427795;
+            
+            // aapt resource value: 0x7f0b01d4
+            public const int txt_headerright = 2131427796;
+            
+            // aapt resource value: 0x7f0b01d5
+            public const int txt_headleft = 2131427797;
+            
+            // aapt resource value: 0x7f0b01d6
+            public const int txt_notify = 2131427798;
+            
+            // aapt resource value: 0x7f0b01d7
+            public const int txt_title = 2131427799;
+            
+            // aapt resource value: 0x7f0b01d8
+            public const int vPager = 2131427800;
+            
+            // aapt resource value: 0x7f0b01d9
+            public const int viewPager = 2131427801;
+            
+            // aapt resource value: 0x7f0b01da
+            public const int viewpage = 2131427802;
+            
+            // aapt resource value: 0x7f0b01db
+            public const int yodianclassheader = 2131427803;
+            
             static Id() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -2847,11 +3285,306 @@ namespace Prilara.Droid {
             // aapt resource value: 0x7f0300ac
             public const int prilara_web_view = 2130903212;
             
+            // aapt resource value: 0x7f0300ad
+            public const int AboutPrilaraView = 2130903213;
+            
+            // aapt resource value: 0x7f0300ae
+            public const int AccountSettingsView = 2130903214;
+            
+            // aapt resource value: 0x7f0300af
+            public const int AccumulativeView = 2130903215;
+            
+            // aapt resource value: 0x7f0300b0
+            public const int AppNavigationView = 2130903216;
+            
+            // aapt resource value: 0x7f0300b1
+            public const int BaomingFailView = 2130903217;
+            
+            // aapt resource value: 0x7f0300b2
+            public const int BaomingSuccessView = 2130903218;
+            
+            // aapt resource value: 0x7f0300b3
+            public const int BlockAccountView = 2130903219;
+            
+            // aapt resource value: 0x7f0300b4
+            public const int BuyDialogFragment = 2130903220;
+            
+            // aapt resource value: 0x7f0300b5
+            public const int CashAccountInfoView = 2130903221;
+            
+            // aapt resource value: 0x7f0300b6
+            public const int CashAccountNullView = 2130903222;
+            
+            // aapt resource value: 0x7f0300b7
+            public const int ChangeCashAccountView = 2130903223;
+            
+            // aapt resource value: 0x7f0300b8
+            public const int ChangePwdView = 2130903224;
+            
+            // aapt resource value: 0x7f0300b9
+            public const int CommunityView = 2130903225;
+            
+            // aapt resource value: 0x7f0300ba
+            public const int ContactUsView = 2130903226;
+            
+            // aapt resource value: 0x7f0300bb
+            public const int CustomTitle = 2130903227;
+            
+            // aapt resource value: 0x7f0300bc
+            public const int CustomerList = 2130903228;
+            
+            // aapt resource value: 0x7f0300bd
+            public const int CustomerManageView = 2130903229;
+            
+            // aapt resource value: 0x7f0300be
+            public const int EditShopView = 2130903230;
+            
+            // aapt resource value: 0x7f0300bf
+            public const int ExpNounsView = 2130903231;
+            
+            // aapt resource value: 0x7f0300c0
+            public const int FatieView = 2130903232;
+            
+            // aapt resource value: 0x7f0300c1
+            public const int FeedBackView = 2130903233;
+            
+            // aapt resource value: 0x7f0300c2
+            public const int FirstNavigationView = 2130903234;
+            
+            // aapt resource value: 0x7f0300c3
+            public const int GetCashFailDialogFragement = 2130903235;
+            
+            // aapt resource value: 0x7f0300c4
+            public const int HeaderView = 2130903236;
+            
+            // aapt resource value: 0x7f0300c5
+            public const int HomeTabsFragmentView = 2130903237;
+            
+            // aapt resource value: 0x7f0300c6
+            public const int InComeView = 2130903238;
+            
+            // aapt resource value: 0x7f0300c7
+            public const int MainTitle = 2130903239;
+            
+            // aapt resource value: 0x7f0300c8
+            public const int MessageBox = 2130903240;
+            
+            // aapt resource value: 0x7f0300c9
+            public const int MessagesView = 2130903241;
+            
+            // aapt resource value: 0x7f0300ca
+            public const int PhotoViewerView = 2130903242;
+            
+            // aapt resource value: 0x7f0300cb
+            public const int Prilara_View_TabsMainPageMy = 2130903243;
+            
+            // aapt resource value: 0x7f0300cc
+            public const int Prilara_View_TabsMainPageShop = 2130903244;
+            
+            // aapt resource value: 0x7f0300cd
+            public const int ProductEditDialogFragment = 2130903245;
+            
+            // aapt resource value: 0x7f0300ce
+            public const int ProductEditView = 2130903246;
+            
+            // aapt resource value: 0x7f0300cf
+            public const int ReplyItem_ChildReplyModule = 2130903247;
+            
+            // aapt resource value: 0x7f0300d0
+            public const int ReplyItem_ImageModule = 2130903248;
+            
+            // aapt resource value: 0x7f0300d1
+            public const int ReplyMoreView = 2130903249;
+            
+            // aapt resource value: 0x7f0300d2
+            public const int ReplyView = 2130903250;
+            
+            // aapt resource value: 0x7f0300d3
+            public const int SecondNavigationView = 2130903251;
+            
+            // aapt resource value: 0x7f0300d4
+            public const int SharePanelFragment = 2130903252;
+            
+            // aapt resource value: 0x7f0300d5
+            public const int ShopEdit = 2130903253;
+            
+            // aapt resource value: 0x7f0300d6
+            public const int ShopProductDetail = 2130903254;
+            
+            // aapt resource value: 0x7f0300d7
+            public const int ShopSelfProductDetail = 2130903255;
+            
+            // aapt resource value: 0x7f0300d8
+            public const int ThirdNavigationView = 2130903256;
+            
+            // aapt resource value: 0x7f0300d9
+            public const int Title = 2130903257;
+            
+            // aapt resource value: 0x7f0300da
+            public const int TitleBarView = 2130903258;
+            
+            // aapt resource value: 0x7f0300db
+            public const int VersionInfoView = 2130903259;
+            
+            // aapt resource value: 0x7f0300dc
+            public const int WebView = 2130903260;
+            
+            // aapt resource value: 0x7f0300dd
+            public const int WebView1 = 2130903261;
+            
+            // aapt resource value: 0x7f0300de
+            public const int WithdrawRecordView = 2130903262;
+            
+            // aapt resource value: 0x7f0300df
+            public const int WithdrawRecordViewCell = 2130903263;
+            
+            // aapt resource value: 0x7f0300e0
+            public const int WithdrawRecordViewCell2 = 2130903264;
+            
+            // aapt resource value: 0x7f0300e1
+            public const int WithdrawRecordViewCellMonth = 2130903265;
+            
+            // aapt resource value: 0x7f0300e2
+            public const int XActionBar = 2130903266;
+            
+            // aapt resource value: 0x7f0300e3
+            public const int buyer_show = 2130903267;
+            
+            // aapt resource value: 0x7f0300e4
+            public const int cell_replyitem = 2130903268;
+            
+            // aapt resource value: 0x7f0300e5
+            public const int cell_replyitem1 = 2130903269;
+            
+            // aapt resource value: 0x7f0300e6
+            public const int cell_replyitem3 = 2130903270;
+            
+            // aapt resource value: 0x7f0300e7
+            public const int cell_replyitem4 = 2130903271;
+            
+            // aapt resource value: 0x7f0300e8
+            public const int certificationview = 2130903272;
+            
+            // aapt resource value: 0x7f0300e9
+            public const int community_item_c = 2130903273;
+            
+            // aapt resource value: 0x7f0300ea
+            public const int community_item_defalut = 2130903274;
+            
+            // aapt resource value: 0x7f0300eb
+            public const int community_item_oneimage = 2130903275;
+            
+            // aapt resource value: 0x7f0300ec
+            public const int community_item_triple = 2130903276;
+            
+            // aapt resource value: 0x7f0300ed
+            public const int community_item_twoimage = 2130903277;
+            
+            // aapt resource value: 0x7f0300ee
+            public const int controls_mvxphotoviewer = 2130903278;
+            
+            // aapt resource value: 0x7f0300ef
+            public const int controls_prilara_classheader = 2130903279;
+            
+            // aapt resource value: 0x7f0300f0
+            public const int dropdowncontent = 2130903280;
+            
+            // aapt resource value: 0x7f0300f1
+            public const int dropdownlist = 2130903281;
+            
+            // aapt resource value: 0x7f0300f2
+            public const int forgotpwdview = 2130903282;
+            
+            // aapt resource value: 0x7f0300f3
+            public const int header = 2130903283;
+            
+            // aapt resource value: 0x7f0300f4
+            public const int headerview = 2130903284;
+            
+            // aapt resource value: 0x7f0300f5
+            public const int include_tabview = 2130903285;
+            
+            // aapt resource value: 0x7f0300f6
+            public const int invite_firends_view = 2130903286;
+            
+            // aapt resource value: 0x7f0300f7
+            public const int layout_rotationlayout = 2130903287;
+            
+            // aapt resource value: 0x7f0300f8
+            public const int loginview = 2130903288;
+            
+            // aapt resource value: 0x7f0300f9
+            public const int messagedetail_header = 2130903289;
+            
+            // aapt resource value: 0x7f0300fa
+            public const int myteam = 2130903290;
+            
+            // aapt resource value: 0x7f0300fb
+            public const int page_messagedetail = 2130903291;
+            
+            // aapt resource value: 0x7f0300fc
+            public const int partical_header = 2130903292;
+            
+            // aapt resource value: 0x7f0300fd
+            public const int prilara_home = 2130903293;
+            
+            // aapt resource value: 0x7f0300fe
+            public const int prilara_home_header_listview_item = 2130903294;
+            
+            // aapt resource value: 0x7f0300ff
+            public const int prilara_home_header_listview_item2 = 2130903295;
+            
+            // aapt resource value: 0x7f030100
+            public const int prilara_home_header_tabs = 2130903296;
+            
+            // aapt resource value: 0x7f030101
+            public const int prilara_home_listitem_jijiang_single = 2130903297;
+            
+            // aapt resource value: 0x7f030102
+            public const int prilara_home_listitem_zzjx_single = 2130903298;
+            
+            // aapt resource value: 0x7f030103
+            public const int prilara_withdraw = 2130903299;
+            
+            // aapt resource value: 0x7f030104
+            public const int registerview = 2130903300;
+            
+            // aapt resource value: 0x7f030105
+            public const int scroll_tab = 2130903301;
+            
+            // aapt resource value: 0x7f030106
+            public const int sharedPanel = 2130903302;
+            
+            // aapt resource value: 0x7f030107
+            public const int textview_menu = 2130903303;
+            
+            // aapt resource value: 0x7f030108
+            public const int title = 2130903304;
+            
+            // aapt resource value: 0x7f030109
+            public const int title_common = 2130903305;
+            
+            // aapt resource value: 0x7f03010a
+            public const int view_home = 2130903306;
+            
             static Layout() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
             
             private Layout() {
+            }
+        }
+        
+        public class Mipmap {
+            
+            // aapt resource value: 0x7f0c0000
+            public const int img_loaded_lost = 2131492864;
+            
+            static Mipmap() {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Mipmap() {
             }
         }
         
@@ -3513,6 +4246,18 @@ namespace Prilara.Droid {
             // aapt resource value: 0x7f0a0013
             public const int prilara_button_theme = 2131361811;
             
+            // aapt resource value: 0x7f0a0028
+            public const int Transparent = 2131361832;
+            
+            // aapt resource value: 0x7f0a0029
+            public const int dialog = 2131361833;
+            
+            // aapt resource value: 0x7f0a002a
+            public const int dialog_animation_fade = 2131361834;
+            
+            // aapt resource value: 0x7f0a002b
+            public const int imagedialog = 2131361835;
+            
             static Style() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -3842,6 +4587,42 @@ namespace Prilara.Droid {
             
             // aapt resource value: 0
             public const int ZanPinlun_Attrs_showjbbtn = 0;
+            
+            // aapt resource value: 0
+            public const int DropDownList_Attrs_NormalArrow = 0;
+            
+            // aapt resource value: 1
+            public const int DropDownList_Attrs_SelectedArrow = 1;
+            
+            // aapt resource value: 2
+            public const int PrilaraClassHeader_top_header_color = 2;
+            
+            // aapt resource value: 0
+            public const int Tab_Attrs_icon = 0;
+            
+            // aapt resource value: 1
+            public const int Tab_Attrs_icon_color = 1;
+            
+            // aapt resource value: 3
+            public const int Tab_Attrs_icon_size = 3;
+            
+            // aapt resource value: 2
+            public const int Tab_Attrs_title = 2;
+            
+            // aapt resource value: 4
+            public const int Tab_Attrs_title_size = 4;
+            
+            // aapt resource value: 3
+            public const int XImageView_loadingLock = 3;
+            
+            // aapt resource value: 0
+            public const int XImageView_placeHolder = 0;
+            
+            // aapt resource value: 2
+            public const int XImageView_scale = 2;
+            
+            // aapt resource value: 1
+            public const int XImageView_squareImage = 1;
             
             static Styleable() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -184,13 +184,13 @@ using Prilara.Droid.Controls;
                 Type viewType = Type.GetType("Prilara.Droid.Views." + customerAttribute.ClosePath);
                 switch (customerAttribute.CloseMode)
                 {
-                    // OneLevel removes the named activity and also closes the current one. ToLevel
+                    // OneLevel removes the named activity and also closes the current one. Path
                     // only pops back to the named activity, without base.Close.
                     case Core.ViewModels.CloseMode.OneLevel:
                         Views.ScreenManager.getScreenManager().popOneActivity(viewType);
                         base.Close(viewModel);
                         break;
-                    case Core.ViewModels.CloseMode.ToLevel:
+                    case Core.ViewModels.CloseMode.Path:
                         Views.ScreenManager.getScreenManager().popToActivity(viewType);
                         break;
                 }

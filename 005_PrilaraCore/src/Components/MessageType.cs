@@ -12,6 +12,14 @@ namespace Prilara.Core.Components
         IsTop = 4,
         IsProgressing = 5,
         IsProgressed = 6,
-        IsDefault = -1
+        IsDefault = -1,
+
+        // PrilaraRichMessageTitle picks an icon by the offset from BQD.
+        BQD = 10,
+        NBJY = 13,
+        BBJH = 14,
+        WJXPJH = 15,
+        DU = 16,
+        ZBG = 17
     }
 }

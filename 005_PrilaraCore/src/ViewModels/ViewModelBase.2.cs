@@ -29,7 +29,12 @@ namespace Prilara.Core.ViewModels
         /// <summary>
         /// Closes every page; unlike Path, it uses no ClosePath.
         /// </summary>
-        All
+        All,
+
+        /// <summary>
+        /// 关闭指定的页面和当前页
+        /// </summary>
+        OneLevel
     }
 
 

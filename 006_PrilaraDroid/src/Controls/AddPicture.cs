@@ -7,7 +7,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Prilara.Droid.Helper;
-using Prilara.Droid.Tools.DynamicImageHelpers;
 
 namespace Prilara.Droid.Controls
 {

@@ -10,7 +10,6 @@ using Cirrious.MvvmCross.ViewModels;
 using Java.IO;
 using Prilara.Droid.Controls;
 using Prilara.Droid.Tools.ImageLoader;
-using Prilara.Droid.Tools.DynamicImageHelpers;
 using Android.App;
 
 namespace Prilara.Droid.Controls

@@ -220,7 +220,7 @@ namespace Prilara.Droid.Controls
             if (data == null)
                 return;
 
-            var saveImageType = ImageType.Default;
+            var saveImageType = ImageType.Jpeg;
             if (isGif)
             {
                 saveImageType = ImageType.Gif;

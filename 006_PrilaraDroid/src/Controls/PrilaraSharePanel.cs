@@ -7,7 +7,6 @@ using Android.Support.V4.View;
 using System.Windows.Input;
 using Android.Graphics;
 using Prilara.Core.Commands;
-using Prilara.Core.Tools;
 using System;
 
 namespace Prilara.Droid.Controls

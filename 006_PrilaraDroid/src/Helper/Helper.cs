@@ -10,6 +10,11 @@ namespace Prilara.Droid.Helper
 {
 	public class Helper
 	{
+		public static void log(string msg)
+		{
+			Log.Debug("Prilara", msg);
+		}
+
 		/// <summary>
 		/// dp 转 px
 		/// </summary>

@@ -1,5 +1,4 @@
 using System;
-using Prilara.Core.Helpers;
 using Prilara.Core.Services;
 using Android.Provider;
 using Android.OS;

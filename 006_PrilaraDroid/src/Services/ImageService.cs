@@ -78,7 +78,7 @@ using System.IO;
         /// The callback is held in a static field, so a second call before the result arrives
         /// replaces the first caller's callback.
         /// </summary>
-        public void ImagePicker(Action<string> callback, FileDialogSourceType type = FileDialogSourceType.Photo, bool allowsEditing = false)
+        public void ImagePicker(Action<string> callback, FileDialogSourceType type = FileDialogSourceType.PhotoLibrary, bool allowsEditing = false)
         {
             FileChooserCallback = callback;
 
@@ -93,7 +93,7 @@ using System.IO;
             int ResultCode = -1;
             switch (type)
             {
-                case FileDialogSourceType.Photo:
+                case FileDialogSourceType.PhotoLibrary:
                     intent = new Intent(Intent.ActionPick, MediaStore.Images.Media.ExternalContentUri);
                     ResultCode = FILECHOOSER_RESULTCODE;
                     break;

@@ -68,20 +68,20 @@ using Com.Umeng.Socialize.Weixin.Media;
                 if (p1 == 200)
                 {
                     message = "分享成功";
-                    code = UMSResponseCode.Success;
+                    code = UMSResponseCode.UMSResponseCodeSuccess;
                 }
                 else if (p1 == -101)
                 {
                     message = "没有授权";
-                    code = UMSResponseCode.ClientError;
+                    code = UMSResponseCode.UMSREsponseCodeTokenInvalid;
 
                 }
                 else {
                     message = "分享失败";
-                    code = UMSResponseCode.ServerError;
+                    code = UMSResponseCode.UMSResponseCodeFaild;
                 }
                 // Messsage and Descriptions carry the same text, and Data is always null.
-                callback(new UMSocialResponseModel() { Data=null, Messsage=message, Descriptions=message, ResponseCode=code, ResponseType=UMSResponse.ShareResponse});
+                callback(new UMSocialResponseModel() { Data=null, Messsage=message, Descriptions=message, ResponseCode=code, ResponseType=UMSResponse.UMSResponseShareToSNS});
                 
             }
 
@@ -112,11 +112,11 @@ using Com.Umeng.Socialize.Weixin.Media;
                     sharemedia = SHARE_MEDIA.Sina;
                     shareContent = new SinaShareContent();
                     break;
-                case SharePlatformType.Weixin:
+                case SharePlatformType.WechatSession:
                     sharemedia = SHARE_MEDIA.Weixin;
                     shareContent = new WeiXinShareContent();
                     break;
-                case SharePlatformType.WeixinCircle:
+                case SharePlatformType.WechatTimeline:
                      sharemedia = SHARE_MEDIA.WeixinCircle;
                     shareContent = new CircleShareContent(); 
                     break;

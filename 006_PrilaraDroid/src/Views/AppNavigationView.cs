@@ -11,8 +11,6 @@ using Cirrious.MvvmCross.Binding.Droid.Views;
 using Cirrious.MvvmCross.Droid.Views;
 using Cirrious.CrossCore.Core;
 using Cirrious.MvvmCross.ViewModels;
-using Prilara.Core.Cmd;
-using Prilara.Core.Converter;
 using Prilara.Core.ViewModels;
 using Prilara.Droid.Helper;
 using Android.Support.V4.View;

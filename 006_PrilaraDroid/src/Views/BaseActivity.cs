@@ -20,6 +20,11 @@ namespace Prilara.Droid.Views
     public class BaseActivity : MvxFragmentActivity
     {
         /// <summary>
+        /// 选择图片后的回调
+        /// </summary>
+        public System.Action<string> GetImage;
+
+        /// <summary>
         /// Null until MvvmCross has set a view model of type ViewModelBase, and then every
         /// lifecycle override below would throw on it.
         /// </summary>

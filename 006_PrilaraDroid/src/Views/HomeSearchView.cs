@@ -12,7 +12,6 @@ using Cirrious.MvvmCross.Binding.BindingContext;
 using Prilara.Core.ViewModels;
 using Android.Support.V4.View;
 using Android.Content.PM;
-using Prilara.Core.Tools;
 using Android.Views.InputMethods;
 
 namespace Prilara.Droid.Views

@@ -14,7 +14,6 @@ using Cirrious.MvvmCross.ViewModels;
 using Prilara.Core.ViewModels;
 using Prilara.Droid.Controls;
 using Prilara.Droid.Helper;
-using Prilara.Droid.Resources;
 
 namespace Prilara.Droid.Views
 {

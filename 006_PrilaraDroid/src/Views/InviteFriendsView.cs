@@ -11,11 +11,8 @@ using Cirrious.MvvmCross.Droid.Views;
 using Cirrious.MvvmCross.ViewModels;
 using Cirrious.CrossCore.Core;
 using Prilara.Core;
-using Prilara.Core.Models;
 using Cynovio.Temai.AppModel;
-using Prilara.Core.Messages;
 using Prilara.Droid.Controls;
-using Prilara.Core.ViewModels.Common;
 using AndroidUltraPullRefresh;
 
 

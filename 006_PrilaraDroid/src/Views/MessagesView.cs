@@ -12,11 +12,9 @@ using Android.Content.PM;
 using Cirrious.MvvmCross.Binding.BindingContext;
 using Cirrious.MvvmCross.ViewModels;
 using Prilara.Core.ViewModels;
-using Prilara.Core.Models;
 using Prilara.Droid.Controls;
 using Prilara.Droid.Tools.ImageLoader;
 using System.Collections.ObjectModel;
-using Prilara.Core.Tools;
 
 namespace Prilara.Droid.Views
 {

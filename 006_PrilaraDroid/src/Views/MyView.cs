@@ -11,11 +11,9 @@ using Prilara.Core.ViewModels;
 using Cirrious.MvvmCross.Plugins.Messenger;
 using Prilara.Core.Messenger;
 using Prilara.Droid.Controls;
-using Cynovio.Temai.Client.AndroidUI.Utils;
 using Android.Content.PM;
 using Cirrious.CrossCore.Platform;
 using Cirrious.CrossCore.Droid.Platform;
-using Cynovio.Temai.Client.AndroidUI.Utils.LoginValidation;
 using Cirrious.CrossCore.Droid.Views;
 
 

@@ -10,16 +10,9 @@ using Android.Content.PM;
 using Android.Views;
 using Android.Widget;
 using Android.Content;
-using Prilara.Core.Contracts;
-using Prilara.Core.Enums;
-using Prilara.Core.Utilities;
 using Cirrious.CrossCore;
-using Prilara.Core.Models;
-using Prilara.Core.Services.ServicesClient.WeiXinOauth2;
-using Cynovio.Temai.AppModel.ApiHandlers.weixin.open.sns.userinfo;
 using Android.Content.Res;
 using Prilara.Droid.Views;
-using Prilara.Droid.Utilities;
 
 
 namespace Prilara.Droid.Views

@@ -195,7 +195,7 @@ namespace Prilara.Droid.Views
                 {
                     // Failed records that carry a failure message get a layout with room for that
                     // message. A failure without a message uses the plain cell.
-                    if (item.Status == EnumSettleStatusModel.Fail
+                    if (item.Status == EnumSettleStatusModel.SettleFail
                         && !string.IsNullOrEmpty(item.FailMsg))
                     {
                         templateId = Resource.Layout.WithdrawRecordViewCell2;

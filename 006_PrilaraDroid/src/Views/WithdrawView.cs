@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content.PM;
 using Cirrious.MvvmCross.Droid.Views;
 using Prilara.Core.ViewModels;
-using Prilara.Droid.Resources.Layout;
 using Android.Widget;
 using Android.Views;
 using Prilara.Core;
