@@ -5,7 +5,7 @@ namespace IN.Dormetra.Cube.Request
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='in.dormetra.cube.request']/interface[@name='RequestFinishHandler']"
 	[Register ("in/dormetra/cube/request/RequestFinishHandler", "", "IN.Dormetra.Cube.Request.IRequestFinishHandlerInvoker")]
-	public interface IRequestFinishHandler : IJavaObject {
+	public partial interface IRequestFinishHandler : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='in.dormetra.cube.request']/interface[@name='RequestFinishHandler']/method[@name='onRequestFinish' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		[Register ("onRequestFinish", "(Ljava/lang/Object;)V", "GetOnRequestFinish_Ljava_lang_Object_Handler:IN.Dormetra.Cube.Request.IRequestFinishHandlerInvoker, in.dormetra.cube.cubesdk")]

@@ -5,7 +5,7 @@ namespace IN.Dormetra.Cube.Request
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='in.dormetra.cube.request']/interface[@name='RequestHandler']"
 	[Register ("in/dormetra/cube/request/RequestHandler", "", "IN.Dormetra.Cube.Request.IRequestHandlerInvoker")]
-	public interface IRequestHandler : IJavaObject, global::IN.Dormetra.Cube.Request.IRequestFinishHandler {
+	public partial interface IRequestHandler : IJavaObject, global::IN.Dormetra.Cube.Request.IRequestFinishHandler {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='in.dormetra.cube.request']/interface[@name='RequestHandler']/method[@name='onRequestFail' and count(parameter)=1 and parameter[1][@type='in.dormetra.cube.request.FailData']]"
 		[Register ("onRequestFail", "(Lin/dormetra/cube/request/FailData;)V", "GetOnRequestFail_Lin_dormetra_cube_request_FailData_Handler:IN.Dormetra.Cube.Request.IRequestHandlerInvoker, in.dormetra.cube.cubesdk")]

@@ -38,7 +38,7 @@ namespace Com.Umeng.Message.Local
 				__args [0] = new JValue (native_p0);
 				// TransferLocalRef hands the returned reference to GetString, which releases it
 				// after copying the text into a managed string.
-				var __rm = global::Java.Lang.Object.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_lunarTosolar_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_lunarTosolar_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -56,7 +56,7 @@ namespace Com.Umeng.Message.Local
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_solarTolunar_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_solarTolunar_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace IN.Dormetra.Cube.App.Lifecycle {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='in.dormetra.cube.app.lifecycle']/interface[@name='LifeCycleComponent']"
 	[Register ("in/dormetra/cube/app/lifecycle/LifeCycleComponent", DoNotGenerateAcw=true)]
-	public interface ILifeCycleComponent : IJavaObject
+	public partial interface ILifeCycleComponent : IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='in.dormetra.cube.app.lifecycle']/interface[@name='LifeCycleComponent']/method[@name='onBecomesPartiallyInvisible' and count(parameter)=0]"

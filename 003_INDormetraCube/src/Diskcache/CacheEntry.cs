@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace IN.Dormetra.Cube.Diskcache {
+
+	// Peer of the Java class in/dormetra/cube/diskcache/CacheEntry; the glue only passes it along, so only the wrapping constructor is bound.
+	[global::Android.Runtime.Register ("in/dormetra/cube/diskcache/CacheEntry", DoNotGenerateAcw=true)]
+	public class CacheEntry : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("in/dormetra/cube/diskcache/CacheEntry", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CacheEntry); }
+		}
+
+		protected CacheEntry (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

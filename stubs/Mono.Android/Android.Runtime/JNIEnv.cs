@@ -1,0 +1,348 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+
+namespace Android.Runtime {
+
+	// No JVM exists here: lookups and calls return defaults (IntPtr.Zero, 0, false, null).
+	public static unsafe class JNIEnv {
+		public static IntPtr FindClass (string classname)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+		{
+			return cachedJniClassHandle;
+		}
+
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+		}
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+		{
+		}
+
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return false;
+		}
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+		{
+			return false;
+		}
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			return 0;
+		}
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+		}
+
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+		}
+
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return false;
+		}
+
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return false;
+		}
+
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return 0;
+		}
+
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+		}
+
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+		}
+
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return false;
+		}
+
+		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return false;
+		}
+
+		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return 0;
+		}
+
+		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
+		{
+			return 0;
+		}
+
+		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+		{
+			return 0;
+		}
+
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
+		{
+		}
+
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
+		{
+		}
+
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
+		{
+		}
+
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
+		{
+		}
+
+		public static IntPtr NewGlobalRef (IntPtr jobject)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static void DeleteGlobalRef (IntPtr jobject)
+		{
+		}
+
+		public static void DeleteLocalRef (IntPtr jobject)
+		{
+		}
+
+		public static IntPtr NewString (string text)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static string GetString (IntPtr value, JniHandleOwnership transfer)
+		{
+			return null;
+		}
+
+		public static IntPtr ToLocalJniHandle (IJavaObject value)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static IntPtr GetObjectClass (IntPtr jobject)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz)
+		{
+			return false;
+		}
+
+		public static string GetClassNameFromInstance (IntPtr jobject)
+		{
+			return null;
+		}
+
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID)
+		{
+			return 0;
+		}
+
+		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID)
+		{
+			return 0;
+		}
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID)
+		{
+			return false;
+		}
+
+		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID)
+		{
+			return 0;
+		}
+
+		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID)
+		{
+			return 0;
+		}
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val)
+		{
+		}
+
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val)
+		{
+		}
+
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val)
+		{
+		}
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val)
+		{
+		}
+
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val)
+		{
+		}
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val)
+		{
+		}
+
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val)
+		{
+		}
+
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		{
+			return null;
+		}
+
+		public static IntPtr NewArray<T> (T[] array)
+		{
+			return IntPtr.Zero;
+		}
+
+		public static void CopyArray<T> (IntPtr src, T[] dest)
+		{
+		}
+
+		public static string GetJniName (Type type)
+		{
+			return null;
+		}
+	}
+}

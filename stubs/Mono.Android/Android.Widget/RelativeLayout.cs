@@ -1,0 +1,14 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
+	public class RelativeLayout : Android.Views.ViewGroup {
+		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+	}
+}
