@@ -76,7 +76,7 @@ using Prilara.Droid.Controls;
         {
             registry.RegisterCustomBindingFactory<MvxSpinner>(
                "ItemSelected",
-               view => new SpinnerSelectedItemBinding(view)
+               view => new Cirrious.MvvmCross.Binding.Droid.Target.MvxSpinnerSelectedItemBinding(view)
                );
 
             registry.RegisterCustomBindingFactory<BindableWebView>(

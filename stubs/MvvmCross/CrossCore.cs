@@ -41,6 +41,32 @@ namespace Cirrious.CrossCore
             lock (Resolvers) Resolvers[typeof(TInterface)] = () => instance;
         }
 
+        /// <summary>Each resolve calls the constructor function anew.</summary>
+        public static void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class
+        {
+            lock (Resolvers) Resolvers[typeof(TInterface)] = () => constructor();
+        }
+
+        /// <summary>Built through IoC on the first resolve, then shared.</summary>
+        public static void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface
+        {
+            RegisterLazySingleton(typeof(TInterface), new Lazy<object>(() => IocConstruct(typeof(TType))));
+        }
+
+        public static bool CanResolve<T>() where T : class
+        {
+            lock (Resolvers) return Resolvers.ContainsKey(typeof(T));
+        }
+
+        public static bool TryResolve<T>(out T resolved) where T : class
+        {
+            resolved = null;
+            if (!CanResolve<T>())
+                return false;
+            resolved = Resolve<T>();
+            return true;
+        }
+
         internal static void RegisterLazySingleton(Type interfaceType, Lazy<object> instance)
         {
             lock (Resolvers) Resolvers[interfaceType] = () => instance.Value;
@@ -76,6 +102,32 @@ namespace Cirrious.CrossCore
         public static void TaggedError(string tag, string message, params object[] args)
         {
             Console.Error.WriteLine(tag + ": " + (args.Length == 0 ? message : string.Format(message, args)));
+        }
+
+        /// <summary>Diagnostics, warnings and errors go to the registered IMvxTrace, or to standard error when none is.</summary>
+        public static void Trace(string message, params object[] args)
+        {
+            Write(Platform.MvxTraceLevel.Diagnostic, message, args);
+        }
+
+        public static void Warning(string message, params object[] args)
+        {
+            Write(Platform.MvxTraceLevel.Warning, message, args);
+        }
+
+        public static void Error(string message, params object[] args)
+        {
+            Write(Platform.MvxTraceLevel.Error, message, args);
+        }
+
+        static void Write(Platform.MvxTraceLevel level, string message, object[] args)
+        {
+            var text = args.Length == 0 ? message : string.Format(message, args);
+            Platform.IMvxTrace trace;
+            if (TryResolve(out trace))
+                trace.Trace(level, "mvx", text);
+            else if (level != Platform.MvxTraceLevel.Diagnostic)
+                Console.Error.WriteLine("mvx: " + level + ": " + text);
         }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for MvvmCross 3's plugins (Messenger, PictureChooser, Visibility, Color, Sqlite), which can't be had here.
+// Stand-in for MvvmCross 3's plugins (Messenger, PictureChooser, Visibility, Color, Sqlite, File, DownloadCache),
+// which can't be had here. Each plugin's PluginLoader registers its services when a bootstrap action loads it.
 // The Sqlite plugin hands on to sqlite-net-pcl; the tables' [Table], [PrimaryKey] and [MaxLength] are sqlite-net's own.
 using System;
 using System.Collections;
@@ -7,7 +8,11 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Cirrious.CrossCore;
 using Cirrious.CrossCore.Converters;
+using Cirrious.CrossCore.Plugins;
 using Cirrious.CrossCore.UI;
 
 namespace Cirrious.MvvmCross.Plugins.Messenger
@@ -37,6 +42,14 @@ namespace Cirrious.MvvmCross.Plugins.Messenger
         MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction) where TMessage : MvxMessage;
         void Unsubscribe<TMessage>(MvxSubscriptionToken subscriptionId) where TMessage : MvxMessage;
         void Publish<TMessage>(TMessage message) where TMessage : MvxMessage;
+    }
+
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            Mvx.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
+        }
     }
 
     /// <summary>Delivers each published message to the subscribers of its type, in the publisher's thread.</summary>
@@ -76,6 +89,30 @@ namespace Cirrious.MvvmCross.Plugins.PictureChooser
         void ChoosePictureFromLibrary(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled);
         void TakePicture(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled);
     }
+
+    /// <summary>This device has neither camera nor gallery: every request ends as if the user cancelled it.</summary>
+    public class MvxPictureChooserTask : IMvxPictureChooserTask
+    {
+        public void ChoosePictureFromLibrary(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled)
+        {
+            if (assumeCancelled != null)
+                assumeCancelled();
+        }
+
+        public void TakePicture(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled)
+        {
+            if (assumeCancelled != null)
+                assumeCancelled();
+        }
+    }
+
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            Mvx.RegisterSingleton<IMvxPictureChooserTask>(new MvxPictureChooserTask());
+        }
+    }
 }
 
 namespace Cirrious.MvvmCross.Plugins.Visibility
@@ -89,9 +126,48 @@ namespace Cirrious.MvvmCross.Plugins.Visibility
 
         protected abstract MvxVisibility Convert(T value, object parameter, CultureInfo culture);
 
+        /// <summary>A bool is itself; null, an empty string and a zero number are false; any other object
+        /// gives defaultValue.</summary>
         protected bool IsATrueValue(object value, object parameter, bool defaultValue)
         {
-            return value is bool ? (bool)value : defaultValue;
+            if (value is bool)
+                return (bool)value;
+            if (value == null)
+                return false;
+            var text = value as string;
+            if (text != null)
+                return text.Length > 0;
+            if (value is IConvertible && !(value is char) && !(value is DateTime) && !value.GetType().IsEnum)
+                return System.Convert.ToDouble(value, CultureInfo.InvariantCulture) != 0;
+            return defaultValue;
+        }
+    }
+
+    /// <summary>"Visibility": a true value shows, anything else collapses.</summary>
+    public class MvxVisibilityValueConverter : MvxBaseVisibilityValueConverter<object>
+    {
+        protected override MvxVisibility Convert(object value, object parameter, CultureInfo culture)
+        {
+            return IsATrueValue(value, parameter, true) ? MvxVisibility.Visible : MvxVisibility.Collapsed;
+        }
+    }
+
+    /// <summary>"InvertedVisibility": a true value collapses, anything else shows.</summary>
+    public class MvxInvertedVisibilityValueConverter : MvxBaseVisibilityValueConverter<object>
+    {
+        protected override MvxVisibility Convert(object value, object parameter, CultureInfo culture)
+        {
+            return IsATrueValue(value, parameter, true) ? MvxVisibility.Collapsed : MvxVisibility.Visible;
+        }
+    }
+
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            var registry = MvxValueConverterRegistry.EnsureRegistered();
+            registry.AddOrOverwrite("Visibility", new MvxVisibilityValueConverter());
+            registry.AddOrOverwrite("InvertedVisibility", new MvxInvertedVisibilityValueConverter());
         }
     }
 }
@@ -106,6 +182,14 @@ namespace Cirrious.MvvmCross.Plugins.Color
         }
 
         protected abstract MvxColor Convert(T value, object parameter, CultureInfo culture);
+    }
+
+    /// <summary>Nothing to register: the bindings hand MvxColor values on as they are.</summary>
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+        }
     }
 }
 
@@ -132,6 +216,14 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
     public interface ISQLiteConnectionFactory
     {
         ISQLiteConnection Create(string address);
+    }
+
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            Mvx.RegisterSingleton<ISQLiteConnectionFactory>(new MvxSqliteConnectionFactory());
+        }
     }
 
     /// <summary>Opens the named database file in the app's data folder (the working folder here) with sqlite-net.</summary>
@@ -226,6 +318,137 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
             {
                 return GetEnumerator();
             }
+        }
+    }
+}
+
+namespace Cirrious.MvvmCross.Plugins.File
+{
+    /// <summary>Files under the app's own folder, named by paths relative to it.</summary>
+    public interface IMvxFileStore
+    {
+        bool Exists(string path);
+        void EnsureFolderExists(string folderPath);
+        string NativePath(string path);
+        void WriteFile(string path, IEnumerable<byte> contents);
+        void DeleteFile(string path);
+    }
+
+    /// <summary>Keeps the files in a "files" folder beside the program (the app's files folder on a device).</summary>
+    public class MvxFileStore : IMvxFileStore
+    {
+        readonly string root;
+
+        public MvxFileStore(string root)
+        {
+            this.root = root;
+        }
+
+        public bool Exists(string path)
+        {
+            return System.IO.File.Exists(NativePath(path));
+        }
+
+        public void EnsureFolderExists(string folderPath)
+        {
+            Directory.CreateDirectory(NativePath(folderPath));
+        }
+
+        public string NativePath(string path)
+        {
+            return Path.Combine(root, path ?? string.Empty);
+        }
+
+        public void WriteFile(string path, IEnumerable<byte> contents)
+        {
+            var full = NativePath(path);
+            Directory.CreateDirectory(Path.GetDirectoryName(full));
+            System.IO.File.WriteAllBytes(full, contents.ToArray());
+        }
+
+        public void DeleteFile(string path)
+        {
+            var full = NativePath(path);
+            if (System.IO.File.Exists(full))
+                System.IO.File.Delete(full);
+        }
+    }
+
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            Mvx.RegisterSingleton<IMvxFileStore>(new MvxFileStore(Path.Combine(AppContext.BaseDirectory, "files")));
+        }
+    }
+}
+
+namespace Cirrious.MvvmCross.Plugins.DownloadCache
+{
+    using Cirrious.MvvmCross.Plugins.File;
+
+    public interface IMvxHttpFileDownloader
+    {
+        void RequestDownload(string url, string downloadPath, Action success, Action<Exception> error);
+    }
+
+    /// <summary>Downloads with HttpClient in the background and writes the body to the file store.</summary>
+    public class MvxHttpFileDownloader : IMvxHttpFileDownloader
+    {
+        static readonly HttpClient Client = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+
+        public void RequestDownload(string url, string downloadPath, Action success, Action<Exception> error)
+        {
+            Task.Run(async () =>
+            {
+                try
+                {
+                    var bytes = await Client.GetByteArrayAsync(url).ConfigureAwait(false);
+                    Mvx.Resolve<IMvxFileStore>().WriteFile(downloadPath, bytes);
+                }
+                catch (Exception e)
+                {
+                    if (error != null)
+                        error(e);
+                    return;
+                }
+                if (success != null)
+                    success();
+            });
+        }
+    }
+
+    /// <summary>Gives the local file for an http address, downloading it the first time it is asked for.</summary>
+    public interface IMvxFileDownloadCache
+    {
+        void RequestLocalFilePath(string httpSource, Action<string> success, Action<Exception> error);
+    }
+
+    public class MvxFileDownloadCache : IMvxFileDownloadCache
+    {
+        const string CacheFolder = "_DownloadCache";
+
+        public void RequestLocalFilePath(string httpSource, Action<string> success, Action<Exception> error)
+        {
+            var store = Mvx.Resolve<IMvxFileStore>();
+            var hash = System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(httpSource));
+            var name = Path.Combine(CacheFolder, Convert.ToHexString(hash));
+            if (store.Exists(name))
+            {
+                success(store.NativePath(name));
+                return;
+            }
+            Mvx.Resolve<IMvxHttpFileDownloader>().RequestDownload(httpSource, name, () => success(store.NativePath(name)), error);
+        }
+    }
+
+    public class PluginLoader : IMvxPluginLoader
+    {
+        public void EnsureLoaded()
+        {
+            MvxPluginManager.EnsurePluginLoaded<File.PluginLoader>();
+            Mvx.RegisterSingleton<IMvxHttpFileDownloader>(new MvxHttpFileDownloader());
+            Mvx.RegisterSingleton<IMvxFileDownloadCache>(new MvxFileDownloadCache());
         }
     }
 }

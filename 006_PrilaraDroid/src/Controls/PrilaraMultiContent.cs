@@ -7,7 +7,6 @@ using Android.Graphics;
 using Prilara.Droid.Tools.ImageLoader;
 using Prilara.Droid.Helper;
 using System.Windows.Input;
-using GestureImageView;
 using System;
 using Prilara.Core.ViewModels;
 

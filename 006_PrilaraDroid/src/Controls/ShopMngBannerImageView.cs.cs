@@ -4,7 +4,6 @@ using Android.Views;
 
 using Android.Runtime;
 using Android.Util;
-using Refractored.GifImageView;
 
 namespace Prilara.Droid.Controls
 {

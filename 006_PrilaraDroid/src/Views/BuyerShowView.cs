@@ -10,7 +10,6 @@ using Cirrious.MvvmCross.Binding.BindingContext;
 using Cirrious.MvvmCross.Binding.Droid.BindingContext;
 using Cirrious.MvvmCross.Binding.Droid.Views;
 using Cirrious.MvvmCross.ViewModels;
-using Com.Umeng.Analytics;
 using Prilara.Droid.Controls;
 
 namespace Prilara.Droid.Views

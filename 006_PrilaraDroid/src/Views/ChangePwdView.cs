@@ -12,8 +12,6 @@ using Prilara.Core.ViewModels;
 using Android.Graphics;
 using Cirrious.MvvmCross.ViewModels;
 using Prilara.Droid.Controls;
-using Com.Umeng.Socialize.Controller;
-using Com.Umeng.Socialize.Net.Utils;
 
 namespace Prilara.Droid.Views
 {

@@ -13,7 +13,6 @@ using Cirrious.CrossCore.Core;
 using Prilara.Core;
 using Cynovio.Temai.AppModel;
 using Prilara.Droid.Controls;
-using AndroidUltraPullRefresh;
 
 
 namespace Prilara.Droid.Views

@@ -1,6 +1,5 @@
 using Android.Content.Res;
 using Android.Graphics.Drawables;
-using Com.Umeng.Socialize.Controller.Listener;
 using Prilara.Droid.Controls;
 using Prilara.Droid.Views;
 using Prilara.Core.ViewModels;

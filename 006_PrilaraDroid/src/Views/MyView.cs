@@ -5,7 +5,6 @@ using Cirrious.CrossCore;
 using Cirrious.MvvmCross.Droid.Fragging.Fragments;
 using Cirrious.MvvmCross.Binding.Droid.BindingContext;
 using Android.OS;
-using UltraPullRefresh.XamarinAndroid;
 using Prilara.Core.ViewModels;
 
 using Cirrious.MvvmCross.Plugins.Messenger;

@@ -6,5 +6,20 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public class Exception : System.Exception {
+
+		public Exception ()
+		{
+		}
+
+		public Exception (string detailMessage)
+			: base (detailMessage)
+		{
+		}
+
+		// There is no device log: the trace goes to standard error.
+		public void PrintStackTrace ()
+		{
+			Console.Error.WriteLine (this);
+		}
 	}
 }

@@ -6,5 +6,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", "", "")]
 	public interface IRunnable : IJavaObject {
+		void Run ();
 	}
 }

@@ -9,6 +9,9 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
+		// A .NET value carried as a Java object (a string, bool or number), as the conversions below make.
+		internal object value;
+
 		public Object ()
 		{
 		}
@@ -44,6 +47,54 @@ namespace Java.Lang {
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
 			return GetObject<T> (handle, transfer);
+		}
+
+		public static implicit operator Object (string value)
+		{
+			return value == null ? null : new String (value);
+		}
+
+		public static implicit operator Object (bool value)
+		{
+			return new Object { value = value };
+		}
+
+		public static implicit operator Object (int value)
+		{
+			return new Object { value = value };
+		}
+
+		public static explicit operator string (Object value)
+		{
+			return value == null ? null : value.ToString ();
+		}
+
+		public static explicit operator bool (Object value)
+		{
+			return (bool) value.value;
+		}
+
+		public static explicit operator int (Object value)
+		{
+			return Convert.ToInt32 (value.value);
+		}
+
+		public override bool Equals (object obj)
+		{
+			var other = obj as Object;
+			if (value != null && other != null && other.value != null)
+				return value.Equals (other.value);
+			return ReferenceEquals (this, obj);
+		}
+
+		public override int GetHashCode ()
+		{
+			return value != null ? value.GetHashCode () : base.GetHashCode ();
+		}
+
+		public override string ToString ()
+		{
+			return value != null ? Convert.ToString (value, System.Globalization.CultureInfo.InvariantCulture) : GetType ().FullName;
 		}
 
 		public void Dispose ()

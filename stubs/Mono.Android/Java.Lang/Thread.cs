@@ -4,7 +4,31 @@ using Android.Runtime;
 
 namespace Java.Lang {
 
+	// The stand-in starts no threads of its own: a started thread runs its runnable at once, on the caller's thread.
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
-	public class Thread : Java.Lang.Object {
+	public class Thread : Java.Lang.Object, IRunnable {
+
+		readonly IRunnable target;
+
+		public Thread (IRunnable runnable)
+		{
+			target = runnable;
+		}
+
+		public virtual void Run ()
+		{
+			if (target != null)
+				target.Run ();
+		}
+
+		public virtual void Start ()
+		{
+			Run ();
+		}
+
+		public static void Sleep (long millis)
+		{
+			System.Threading.Thread.Sleep (TimeSpan.FromMilliseconds (millis));
+		}
 	}
 }

@@ -6,5 +6,6 @@ namespace Java.Util.Concurrent {
 
 	[Register ("java/util/concurrent/Executor", "", "")]
 	public interface IExecutor : IJavaObject {
+		void Execute (Java.Lang.IRunnable command);
 	}
 }

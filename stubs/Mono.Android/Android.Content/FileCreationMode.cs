@@ -1,0 +1,11 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+
+namespace Android.Content {
+
+	[Flags]
+	public enum FileCreationMode {
+		Private = 0,
+		Append = 32768,
+	}
+}

@@ -1,0 +1,11 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+
+namespace Android.Graphics {
+
+	[Flags]
+	public enum PaintFlags {
+		UnderlineText = 8,
+		StrikeThruText = 16,
+	}
+}

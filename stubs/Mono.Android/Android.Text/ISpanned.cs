@@ -1,0 +1,11 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+using Android.Runtime;
+using Java.Lang;
+
+namespace Android.Text {
+
+	[Register ("android/text/Spanned", "", "")]
+	public interface ISpanned : ICharSequence {
+	}
+}

@@ -1,0 +1,10 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+using Android.Runtime;
+
+namespace Android.Views.Animations {
+
+	[Register ("android/view/animation/Interpolator", "", "")]
+	public interface IInterpolator : IJavaObject {
+	}
+}

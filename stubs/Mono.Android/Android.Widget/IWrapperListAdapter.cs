@@ -1,0 +1,11 @@
+// Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/WrapperListAdapter", "", "")]
+	public interface IWrapperListAdapter : IListAdapter {
+		IListAdapter WrappedAdapter { get; }
+	}
+}
