@@ -10,6 +10,7 @@ using System.Threading;
 using System.Windows.Input;
 using Android.App;
 using Android.Content;
+using Android.Support.V4.App;
 using Android.Widget;
 using Cirrious.CrossCore;
 using Cirrious.CrossCore.Droid.Platform;
@@ -111,7 +112,10 @@ namespace Prilara.Launcher
                 return "(no screen)";
             var view = activity as IMvxAndroidView;
             var viewModel = view == null ? null : view.ViewModel;
-            return activity.GetType().Name + (viewModel == null ? "" : " (" + viewModel.GetType().Name + ")");
+            var host = activity as FragmentActivity;
+            var fragments = host == null ? new Fragment[0] : host.SupportFragmentManager.Fragments.ToArray();
+            return activity.GetType().Name + (viewModel == null ? "" : " (" + viewModel.GetType().Name + ")")
+                + (fragments.Length == 0 ? "" : " [" + string.Join(", ", fragments.Select(f => f.GetType().Name + (f.IsHidden ? "" : "*"))) + "]");
         }
 
         /// <summary>A property of the top view model, or of an object it holds ("Header.HeaderRightCommand").</summary>

@@ -36,6 +36,10 @@ namespace Android.Support.V4.App {
 			return new FragmentTransaction (this);
 		}
 
+		public IList<Fragment> Fragments {
+			get { return added.ToArray (); }
+		}
+
 		public Fragment FindFragmentByTag (string tag)
 		{
 			for (int i = added.Count - 1; i >= 0; i--)

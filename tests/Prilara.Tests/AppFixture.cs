@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using Android.App;
+using Cirrious.CrossCore;
+using Cirrious.CrossCore.Droid.Platform;
+using Cirrious.MvvmCross.Droid.Views;
+using Microsoft.AspNetCore.Builder;
+using Prilara.Core.Helper;
+using Prilara.Server;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Prilara.Tests
+{
+    /// <summary>
+    /// The backend stand-in on a free port of 127.0.0.1, and the app started on it as Android does: Setup on the
+    /// application context, then the MainLauncher activity, each test on a device of its own (a fresh data folder).
+    /// </summary>
+    public class AppFixture : IDisposable
+    {
+        public WebApplication Server { get; private set; }
+        public Launcher.Launcher Launcher { get; private set; }
+
+        public AppFixture()
+        {
+            Server = PrilaraServer.Start(0);
+            Launcher = new Launcher.Launcher();
+        }
+
+        public Store Store
+        {
+            get { return PrilaraServer.StoreOf(Server); }
+        }
+
+        /// <summary>A new install: the app's data in a new folder, Setup run anew, no screen left open.</summary>
+        public void Install()
+        {
+            CloseAll();
+            var folder = Path.Combine(Path.GetTempPath(), "prilara-" + Guid.NewGuid());
+            Directory.CreateDirectory(folder);
+            Config.SqlName = Path.Combine(folder, "Prilara.db");
+            new Prilara.Droid.Setup(Application.Context).Initialize();
+        }
+
+        /// <summary>Starts the app again on the same device, as after it was closed.</summary>
+        public void Start()
+        {
+            CloseAll();
+            Launcher.Start(PrilaraServer.BaseHost(Server));
+        }
+
+        static void CloseAll()
+        {
+            IMvxAndroidCurrentTopActivity top;
+            if (!Mvx.TryResolve(out top))
+                return;
+            foreach (var activity in ((MvxAndroidLifetimeMonitor)top).Activities)
+                activity.Finish();
+        }
+
+        public void Dispose()
+        {
+            Server.StopAsync().GetAwaiter().GetResult();
+        }
+    }
+}
