@@ -12,7 +12,7 @@ namespace Prilara.Droid.Views
     /// <summary>
     /// 主页面：逛市场、我的店、社区、我的四个标签，各自是一个 Fragment。
     /// </summary>
-    [Activity(Label = "", Theme = "@style/MainViewTheme", LaunchMode = LaunchMode.SingleTask, ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize, ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "", Theme = "@style/MainViewTheme", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize, ScreenOrientation = ScreenOrientation.Portrait)]
     public class MainView : BaseActivity
     {
         MvxFragment[] fragments;

@@ -3,7 +3,8 @@
 // parameterless constructor of the class the intent names) pauses the one on top, creates, starts and resumes the new one,
 // then stops the old one (and finishes it when its [Activity] says NoHistory). Finishing the top one pauses it, restarts and
 // resumes the one below, then stops and destroys it. A start or finish asked for from a lifecycle method waits until the
-// one under way is done. SingleTop and SingleTask reuse an instance through OnNewIntent as on the device. Nothing is drawn.
+// one under way is done. SingleTop and SingleTask reuse an instance through OnNewIntent as on the device, and ClearTop
+// replaces an instance already in the task. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -228,6 +229,17 @@ namespace Android.App {
 					existing.Restart ();
 					return;
 				}
+			}
+
+			// ClearTop: an instance already in the task goes, with the activities above it, and a new one is made.
+			Activity cleared = (intent.Flags & Android.Content.ActivityFlags.ClearTop) != 0 ? task.LastOrDefault (a => a.GetType () == type) : null;
+			if (cleared != null) {
+				while (task.Contains (cleared)) {
+					Activity above = task [task.Count - 1];
+					above.IsFinishing = true;
+					above.Close (false);
+				}
+				previous = task.Count > 0 ? task [task.Count - 1] : null;
 			}
 
 			var activity = (Activity) Activator.CreateInstance (type);
