@@ -13,7 +13,7 @@ using Cynovio.Temai.AppModel.PageModel;
 
 namespace Prilara.Server
 {
-    public sealed class Store
+    public sealed partial class Store
     {
         public List<Account> Accounts { get; set; } = new List<Account>();
         public List<Product> Products { get; set; } = new List<Product>();
@@ -123,7 +123,7 @@ namespace Prilara.Server
         }
     }
 
-    public sealed class Account
+    public sealed partial class Account
     {
         public long UserId { get; set; }
         public string Phone { get; set; }
@@ -161,11 +161,27 @@ namespace Prilara.Server
         public int Count { get; set; }
     }
 
+    /// <summary>An order of a buyer in the account's shop.</summary>
     public sealed class OrderItem
     {
         public long OrderId { get; set; }
         public EnumOrderStatusModel Status { get; set; }
         public decimal Amount { get; set; }
+        public DateTime CreateTime { get; set; }
+        /// <summary>Who bought: RealName, Mobile, WeiXin, QQ, AreaName, Address.</summary>
+        public Customer Buyer { get; set; } = new Customer();
+        public List<OrderLine> Lines { get; set; } = new List<OrderLine>();
+    }
+
+    /// <summary>One product of an order: its size, count and price, and the buyer show published on it.</summary>
+    public sealed class OrderLine
+    {
+        public long OrderDetailId { get; set; }
+        public int ProductId { get; set; }
+        public int ModelTypeId { get; set; }
+        public int Count { get; set; }
+        public decimal Price { get; set; }
+        public BuyerShow BuyerShow { get; set; }
     }
 
     public sealed class HomeData
