@@ -18,10 +18,26 @@ namespace Prilara.Server
         public static void Map(WebApplication app)
         {
             Endpoints.Map(app, "/Agent/Shop/ShopInfo", call => Ok(ShopOf(call.User, call, true)), agent: true);
+            Endpoints.Map(app, "/agent/shop/changeinfo", ChangeInfo, agent: true);
             Endpoints.Map(app, "/agent/home", Home, agent: true);
             Endpoints.Map(app, "/agent/home/loadallproduct", LoadAllProduct, agent: true);
             Endpoints.Map(app, "/agent/message/home", MessageHome, agent: true);
             Endpoints.Map(app, "/agent/message/list", MessageList, agent: true);
+        }
+
+        /// <summary>shopname[, weixin, mobile] -> the shop's name, and WeChat and phone where they are given.</summary>
+        private static ResultBase ChangeInfo(Call call)
+        {
+            var name = call.Get("shopname").Trim();
+            if (name.Length == 0)
+                return Fail(ErrorCode.ERROR_ARGUMENT, "店铺名称不能为空");
+            var shop = call.User.Shop;
+            shop.ShopName = name;
+            if (call.Fields.ContainsKey("weixin"))
+                shop.WeiXin = call.Get("weixin").Trim();
+            if (call.Fields.ContainsKey("mobile"))
+                shop.Mobile = call.Get("mobile").Trim();
+            return Ok("保存成功");
         }
 
         /// <summary>The market home: ads, menus, tabs, news, limited sales, best sellers, sale events.</summary>

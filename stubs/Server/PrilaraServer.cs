@@ -44,6 +44,7 @@ namespace Prilara.Server
             AccountEndpoints.Map(app);
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
+            UploadEndpoints.Map(app);
             return app;
         }
 
