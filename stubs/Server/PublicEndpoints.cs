@@ -21,13 +21,15 @@ namespace Prilara.Server
         }
 
         /// <summary>
-        /// deviceToken -> the session of the account on that device and its counts. No account on
-        /// the device gives LoginStatus.UserId 0 (the app then publishes nothing).
+        /// deviceToken -> the session of the account on that device and its counts, offline once the
+        /// account has logged in on another device. No account on the device gives
+        /// LoginStatus.UserId 0 (the app then publishes nothing).
         /// </summary>
         private static ResultBase RequestTask(Call call)
         {
             var store = call.Store;
-            var account = store.FindByDeviceToken(call.Get("deviceToken"));
+            var deviceToken = call.Get("deviceToken");
+            var account = store.FindByDeviceToken(deviceToken) ?? store.LastUserOn(deviceToken);
             if (account == null)
                 return Ok(new RequestTaskModel { LoginStatus = new AppStatus() });
 
@@ -42,7 +44,7 @@ namespace Prilara.Server
                 ShopCartCount = account.Cart.Sum(c => c.Count),
                 Income = (double)account.Shop.InCome,
                 SaleAmount = (double)account.Shop.SaleAmount,
-                LoginStatus = account.Status()
+                LoginStatus = account.StatusOn(deviceToken)
             });
         }
 

@@ -15,13 +15,14 @@ namespace Android.Provider {
 
 			public const string AndroidId = "android_id";
 
-			// The device id is 16 hex digits made from this machine's name, the same on every run.
+			// The device id is 16 hex digits made from this machine's name and the folder the app is
+			// started from (its storage), the same on every run there: two folders are two devices.
 			public static string GetString (ContentResolver resolver, string name)
 			{
 				if (name != AndroidId)
 					return null;
 				using (var sha = SHA256.Create ()) {
-					byte[] hash = sha.ComputeHash (Encoding.UTF8.GetBytes (System.Environment.MachineName));
+					byte[] hash = sha.ComputeHash (Encoding.UTF8.GetBytes (System.Environment.MachineName + "/" + System.IO.Directory.GetCurrentDirectory ()));
 					var id = new StringBuilder ();
 					for (int i = 0; i < 8; i++)
 						id.Append (hash [i].ToString ("x2"));

@@ -9,10 +9,10 @@ namespace Org.Android.Agoo.Client {
 	public static class BaseRegistrar {
 
 		// The device's push registration id. No push service hands one out here, so it is made from
-		// the device itself (machine and user name), the same on every call.
+		// the device itself (its id, see Settings.Secure), the same on every call.
 		public static string GetRegistrationId (Context context)
 		{
-			string device = Environment.MachineName + "/" + Environment.UserName;
+			string device = global::Android.Provider.Settings.Secure.GetString (context.ContentResolver, global::Android.Provider.Settings.Secure.AndroidId);
 			byte[] hash = SHA256.HashData (Encoding.UTF8.GetBytes (device));
 			return Convert.ToHexString (hash, 0, 22).ToLowerInvariant ();
 		}
