@@ -1,6 +1,7 @@
 // Stand-in for the host's part (Android starting the app), which can't be had here.
 // Usage: dotnet run --project stubs/Launcher -- <server host:port>
-// then one touch a line: type <Property> <text> | tap <Command> | back | screens | quit
+// then one touch a line: type <Property> <text> | tap <Command> [argument] | show <Property> | pick <file> | back |
+// screens | quit
 using System;
 
 namespace Prilara.Launcher
@@ -31,8 +32,15 @@ namespace Prilara.Launcher
                             launcher.Type(words[1], words.Length > 2 ? words[2] : "");
                             break;
                         case "tap":
-                            launcher.Tap(words[1]);
+                            launcher.Tap(words[1], words.Length > 2 ? words[2] : null);
                             break;
+                        case "show":
+                            foreach (var shown in launcher.Show(words[1]))
+                                Console.WriteLine("   " + shown);
+                            continue;
+                        case "pick":
+                            launcher.Pick(line.Trim().Substring(4).Trim());
+                            continue;
                         case "back":
                             launcher.Back();
                             break;
@@ -43,7 +51,7 @@ namespace Prilara.Launcher
                         case "quit":
                             return 0;
                         default:
-                            Console.WriteLine("type <Property> <text> | tap <Command> | back | screens | quit");
+                            Console.WriteLine("type <Property> <text> | tap <Command> [argument] | show <Property> | pick <file> | back | screens | quit");
                             continue;
                     }
                 }

@@ -90,19 +90,24 @@ namespace Cirrious.MvvmCross.Plugins.PictureChooser
         void TakePicture(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled);
     }
 
-    /// <summary>This device has neither camera nor gallery: every request ends as if the user cancelled it.</summary>
+    /// <summary>The device's gallery and camera hand back the host's next picture; without one the request ends as cancelled.</summary>
     public class MvxPictureChooserTask : IMvxPictureChooserTask
     {
+        /// <summary>Stand-in only: asked on each request for the picture file to hand back (null: the user cancels).</summary>
+        public static Func<string> NextPicture;
+
         public void ChoosePictureFromLibrary(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled)
         {
-            if (assumeCancelled != null)
+            var file = NextPicture == null ? null : NextPicture();
+            if (file != null)
+                pictureAvailable(new MemoryStream(System.IO.File.ReadAllBytes(file)));
+            else if (assumeCancelled != null)
                 assumeCancelled();
         }
 
         public void TakePicture(int maxPixelDimension, int percentQuality, Action<Stream> pictureAvailable, Action assumeCancelled)
         {
-            if (assumeCancelled != null)
-                assumeCancelled();
+            ChoosePictureFromLibrary(maxPixelDimension, percentQuality, pictureAvailable, assumeCancelled);
         }
     }
 

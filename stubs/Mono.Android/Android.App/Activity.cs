@@ -203,6 +203,27 @@ namespace Android.App {
 			Type type = ActivityType (intent);
 			if (type != null)
 				Run (() => Launch (type, from, intent, caller, requestCode));
+			else if (caller != null)
+				AnswerPicture (caller, intent, requestCode);
+		}
+
+		// The gallery (a pick) and the camera (a capture) answer with the host's next picture: the gallery with its file
+		// URI as data, the camera by writing it to the output the request prepared. Without one the request is cancelled.
+		static void AnswerPicture (Activity caller, Intent intent, int requestCode)
+		{
+			var target = intent.Action == Intent.ActionChooser ? intent.Extras.Get (Intent.ExtraIntent) as Intent : intent;
+			if (target == null || (target.Action != Intent.ActionPick && target.Action != Android.Provider.MediaStore.ActionImageCapture))
+				return;
+			string file = Android.Provider.MediaStore.NextPicture == null ? null : Android.Provider.MediaStore.NextPicture ();
+			if (file == null) {
+				caller.OnActivityResult (requestCode, Result.Canceled, null);
+			} else if (target.Action == Intent.ActionPick) {
+				caller.OnActivityResult (requestCode, Result.Ok, new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (file))));
+			} else {
+				var output = (Android.Net.Uri) target.Extras.Get (Android.Provider.MediaStore.ExtraOutput);
+				System.IO.File.Copy (file, output.Path, true);
+				caller.OnActivityResult (requestCode, Result.Ok, null);
+			}
 		}
 
 		static void Launch (Type type, Context from, Intent intent, Activity caller, int requestCode)

@@ -11,6 +11,10 @@ namespace Android.Provider {
 		public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
 		public const string ExtraOutput = "output";
 
+		// Stand-in only: the host's gallery and camera. Asked on each pick or capture request for the picture file to
+		// hand back; null (or no source) means the user cancels.
+		public static Func<string> NextPicture;
+
 		[Register ("android/provider/MediaStore$MediaColumns", "", "")]
 		public abstract class MediaColumns {
 			public const string Data = "_data";
