@@ -1,11 +1,14 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Android.App;
 using Cirrious.CrossCore;
 using Cirrious.CrossCore.Droid.Platform;
 using Cirrious.MvvmCross.Droid.Views;
 using Microsoft.AspNetCore.Builder;
 using Prilara.Core.Helper;
+using Prilara.Core.Services;
+using Prilara.Droid.Services;
 using Prilara.Server;
 using Xunit;
 
@@ -37,6 +40,7 @@ namespace Prilara.Tests
         public void Install()
         {
             CloseAll();
+            EndBackgroundPoll();
             var folder = Path.Combine(Path.GetTempPath(), "prilara-" + Guid.NewGuid());
             Directory.CreateDirectory(folder);
             Config.SqlName = Path.Combine(folder, "Prilara.db");
@@ -48,6 +52,21 @@ namespace Prilara.Tests
         {
             CloseAll();
             Launcher.Start(PrilaraServer.BaseHost(Server));
+        }
+
+        /// <summary>
+        /// On a device a new install runs in a new process, without the last one's background poll; here Setup runs
+        /// again in the same process, so that poll is stopped and 006's flag of one poll a process is cleared.
+        /// </summary>
+        static void EndBackgroundPoll()
+        {
+            IPrilaraBgService poll;
+            if (Mvx.TryResolve(out poll))
+            {
+                poll.SetTask(null);
+                poll.StopService();
+            }
+            typeof(PrilaraBgService).GetField("TaskHasStarted", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
         }
 
         static void CloseAll()
