@@ -40,19 +40,30 @@ namespace Prilara.Tests
                 return app.Store.SmsCodes[phone];
         }
 
+        /// <summary>Asks for a code on the register or forgotten-password screen; the messages shown.</summary>
+        List<string> AskCode(string phone)
+        {
+            app.Launcher.Type("Phone", phone);
+            app.Launcher.Tap("GetAuthCodeCommand");
+            return app.Launcher.TakeMessages();
+        }
+
+        /// <summary>On the register or forgotten-password screen: the phone, the code it got, the password twice.</summary>
+        void FillIn(string phone, string pwd, string confirmPwd)
+        {
+            AskCode(phone);
+            app.Launcher.Type("AuthCode", SmsCode(phone));
+            app.Launcher.Type("Pwd", pwd);
+            app.Launcher.Type("ConfirmPwd", confirmPwd);
+        }
+
         [Fact]
         public void Registering_with_the_sms_code_opens_the_application_form()
         {
             app.Launcher.Tap("RegistCommand");
-            app.Launcher.Type("Phone", "13800000001");
-            app.Launcher.Tap("GetAuthCodeCommand");
-            Assert.Equal(new[] { "toast: 您的手机号已经被注册" }, app.Launcher.TakeMessages());
+            Assert.Equal(new[] { "toast: 您的手机号已经被注册" }, AskCode("13800000001"));
 
-            app.Launcher.Type("Phone", "13900000011");
-            app.Launcher.Tap("GetAuthCodeCommand");
-            app.Launcher.Type("AuthCode", SmsCode("13900000011"));
-            app.Launcher.Type("Pwd", "secret1");
-            app.Launcher.Type("ConfirmPwd", "secret1");
+            FillIn("13900000011", "secret1", "secret1");
             app.Launcher.Tap("NextCommand");
 
             Assert.Equal("BaomingView (BaomingViewModel)", app.Launcher.Screen());
@@ -111,15 +122,9 @@ namespace Prilara.Tests
         public void A_forgotten_password_is_reset_with_the_sms_code_and_logs_in()
         {
             app.Launcher.Tap("ForgotPwdCommand");
-            app.Launcher.Type("Phone", "13900000099");
-            app.Launcher.Tap("GetAuthCodeCommand");
-            Assert.Equal(new[] { "toast: 您的手机号还没有注册!" }, app.Launcher.TakeMessages());
+            Assert.Equal(new[] { "toast: 您的手机号还没有注册!" }, AskCode("13900000099"));
 
-            app.Launcher.Type("Phone", "13800000002");
-            app.Launcher.Tap("GetAuthCodeCommand");
-            app.Launcher.Type("AuthCode", SmsCode("13800000002"));
-            app.Launcher.Type("Pwd", "forgot1");
-            app.Launcher.Type("ConfirmPwd", "forgot2");
+            FillIn("13800000002", "forgot1", "forgot2");
             app.Launcher.Tap("SubmitCommand");
             Assert.Equal(new[] { "toast: 两次输入的密码不一致，请确认！" }, app.Launcher.TakeMessages());
 
