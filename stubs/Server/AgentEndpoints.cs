@@ -180,14 +180,15 @@ namespace Prilara.Server
             });
         }
 
-        /// <summary>A post as the caller sees it: its likes, whether the caller liked it, its author's shop.</summary>
-        private static Message PostView(Message post, Call call)
+        /// <summary>A post as the caller sees it: its likes and replies, whether the caller liked it, its author's shop.</summary>
+        internal static Message PostView(Message post, Call call)
         {
             var likes = call.Store.Community.Likes.Where(l => l.MsgId == post.MsgId).ToList();
             var author = call.Store.FindById(post.EditorId);
             var copy = Json.Clone(post);
             copy.ZanCount = likes.Count;
             copy.HasZan = likes.Any(l => l.UserId == call.User.UserId);
+            copy.ReplyCount = call.Store.Community.Replies.Count(r => r.MsgId == post.MsgId && !r.IsDelete);
             copy.EditorUser = author == null ? null : ShopOf(author, call, false);
             copy.Cover = call.Abs(copy.Cover);
             copy.Url = call.Abs(copy.Url);

@@ -220,7 +220,7 @@ namespace Prilara.Server
         public double EndInHours { get; set; }
     }
 
-    public sealed class CommunityData
+    public sealed partial class CommunityData
     {
         public List<RollAD> TopAds { get; set; } = new List<RollAD>();
         public List<MessageGroup> Groups { get; set; } = new List<MessageGroup>();
