@@ -148,7 +148,8 @@ namespace Prilara.Server
             {
                 TopAds_1_67 = Ads(store.Community.TopAds, call),
                 Groups = groups,
-                Recommends = Page(store.VisiblePosts().Where(p => p.IsRecommend).Select(p => PostView(p, call)), 1)
+                // The app shows these titles as they come; only the post lists (/agent/message/list) are decoded.
+                Recommends = Page(store.VisiblePosts().Where(p => p.IsRecommend).Select(p => CommunityEndpoints.Plain(PostView(p, call))), 1)
             });
         }
 
@@ -180,7 +181,7 @@ namespace Prilara.Server
             });
         }
 
-        /// <summary>A post as the caller sees it: its likes and replies, whether the caller liked it, its author's shop.</summary>
+        /// <summary>A post as the caller sees it: its likes and replies, whether the caller liked it, its author's (or the platform's) shop.</summary>
         internal static Message PostView(Message post, Call call)
         {
             var likes = call.Store.Community.Likes.Where(l => l.MsgId == post.MsgId).ToList();
@@ -189,7 +190,8 @@ namespace Prilara.Server
             copy.ZanCount = likes.Count;
             copy.HasZan = likes.Any(l => l.UserId == call.User.UserId);
             copy.ReplyCount = call.Store.Community.Replies.Count(r => r.MsgId == post.MsgId && !r.IsDelete);
-            copy.EditorUser = author == null ? null : ShopOf(author, call, false);
+            // An official post (no author account) shows the platform as its shop: the app reads the editor's shop name.
+            copy.EditorUser = author == null ? new AgentShop { ShopName = string.IsNullOrEmpty(post.OptUser) ? "官方" : post.OptUser } : ShopOf(author, call, false);
             copy.Cover = call.Abs(copy.Cover);
             copy.Url = call.Abs(copy.Url);
             if (copy.Images != null)

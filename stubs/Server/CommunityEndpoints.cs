@@ -74,7 +74,7 @@ namespace Prilara.Server
             return Ok(true);
         }
 
-        /// <summary>msgid -> the post with plain title and summary; it is viewed once more and read by the caller.</summary>
+        /// <summary>msgid -> the post, its title and summary plain (the app shows them as they come); viewed once more, read by the caller.</summary>
         private static ResultBase Detail(Call call)
         {
             var post = FindPost(call);
@@ -82,10 +82,7 @@ namespace Prilara.Server
                 return NoPost();
             post.ViewCount++;
             call.Store.MarkRead(post, call.User);
-            var view = AgentEndpoints.PostView(post, call);
-            view.Title = FromBase64(view.Title);
-            view.Summary = FromBase64(view.Summary);
-            return Ok(view);
+            return Ok(Plain(AgentEndpoints.PostView(post, call)));
         }
 
         /// <summary>msgid, pg -> a page of the post's floors, oldest first, each with its first replies.</summary>
@@ -341,6 +338,14 @@ namespace Prilara.Server
                 .Select(part => Uri.UnescapeDataString(part.Substring(name.Length + 1)))
                 .Where(value => value.Length > 0)
                 .ToList();
+        }
+
+        /// <summary>The post (a copy) with its title and summary as plain text.</summary>
+        internal static Message Plain(Message post)
+        {
+            post.Title = FromBase64(post.Title);
+            post.Summary = FromBase64(post.Summary);
+            return post;
         }
 
         private static string ToBase64(string text)
