@@ -226,7 +226,6 @@ namespace Prilara.Server
             if (failed != null)
                 return failed;
             var product = call.Store.FindProduct(line.ProductId);
-            var show = line.BuyerShow == null ? null : Json.Clone(line.BuyerShow);
             return Ok(new BuyerShowProduct
             {
                 OrderDetailId = (int)line.OrderDetailId,
@@ -235,7 +234,7 @@ namespace Prilara.Server
                 AgentShopPrice = (double)line.Price,
                 Title = product == null ? "" : product.Title,
                 Image = product == null ? "" : call.Abs(product.SmallImg),
-                BuyerShow = show
+                BuyerShow = line.BuyerShow
             });
         }
 
