@@ -45,6 +45,7 @@ namespace Prilara.Server
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
+            MarketEndpoints.Map(app);
             return app;
         }
 

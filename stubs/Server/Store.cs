@@ -155,7 +155,7 @@ namespace Prilara.Server
         }
     }
 
-    public sealed class CartItem
+    public sealed partial class CartItem
     {
         public int ProductId { get; set; }
         public int Count { get; set; }
