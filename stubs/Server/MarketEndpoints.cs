@@ -37,6 +37,9 @@ namespace Prilara.Server
         private const string WeixinAppId = "YOUR_WX_APP_ID";
         private const string Merchant = "2088000000000001";
 
+        /// <summary>Products a page of a category or search list: few, so that the seeded lists have pages.</summary>
+        private const int ListPageSize = 2;
+
         /// <summary>ishaitao: 0 the shop-made products, 1 the imported ones (by their SystemLabel).</summary>
         private static readonly string[] Kinds = { "原创", "进口" };
 
@@ -111,7 +114,7 @@ namespace Prilara.Server
             Func<IEnumerable<Product>, IEnumerable<Product>> order;
             if (!Orders.TryGetValue(call.Get("order"), out order))
                 return Fail(ErrorCode.ERROR_ARGUMENT, "排序方式不正确");
-            return Ok(Page(order(products).Select(p => ProductView(p, call)), call.GetInt("pg", 1)));
+            return Ok(Page(order(products).Select(p => ProductView(p, call)), call.GetInt("pg", 1), ListPageSize));
         }
 
         /// <summary>productid[, fromMarket] -> the product with its sizes, and whether it is on the caller's shop.</summary>

@@ -1,0 +1,212 @@
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Cirrious.CrossCore;
+using Cirrious.MvvmCross.Plugins.Messenger;
+using Prilara.Core.Helper;
+using Prilara.Core.Services;
+using Prilara.Core.ViewModels;
+using Xunit;
+
+namespace Prilara.Tests
+{
+    public class MarketTests : IClassFixture<AppFixture>
+    {
+        const string Main = "MainView (MainViewModel) [HomeView*, ShopView, CommunityView, MyView]";
+        readonly AppFixture app;
+
+        public MarketTests(AppFixture app)
+        {
+            this.app = app;
+            app.Install();
+        }
+
+        void LogIn()
+        {
+            app.Start();
+            app.Launcher.Tap("EnterCommand");
+            app.Launcher.Type("UserName", "13800000001");
+            app.Launcher.Type("UserPwd", "abc123");
+            app.Launcher.Tap("LoginCommand");
+            app.Launcher.TakeMessages();
+        }
+
+        int[] ProductIds(string list)
+        {
+            return app.Launcher.Show(list).Select(line => int.Parse(Regex.Match(line, @"ProductId=(\d+)").Groups[1].Value)).ToArray();
+        }
+
+        string Url(string path)
+        {
+            return Config.BaseUrl + path;
+        }
+
+        Prilara.Server.Account Agent
+        {
+            get { return app.Store.FindById(10001); }
+        }
+
+        [Fact]
+        public void The_market_home_loads_its_next_page_and_opens_products_and_links()
+        {
+            LogIn();
+            var home = ((MainViewModel)app.Launcher.TopViewModel).HomeVM;
+            Assert.Equal(new[] { 6, 5, 4, 3 }, ProductIds("HomeVM.AllProduct"));
+
+            app.Launcher.Tap("HomeVM.LoadMoreCommand");
+            Assert.Equal(new[] { 6, 5, 4, 3, 2, 1 }, ProductIds("HomeVM.AllProduct"));
+            Assert.False(home.HasMore);
+
+            app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[0]");
+            Assert.Equal("ShopProductDetailView (ShopProductDetailViewModel)", app.Launcher.Screen());
+            Assert.Equal(new[] { "手工牛肉干 250g" }, app.Launcher.Show("Title"));
+
+            app.Launcher.Back();
+            app.Launcher.Tap("HomeVM.CircleButtonCommand_4");
+            Assert.Equal("ShopEditView (ShopEditViewModel)", app.Launcher.Screen());
+        }
+
+        [Fact]
+        public void A_category_tab_is_sorted_filtered_and_paged()
+        {
+            LogIn();
+            app.Launcher.Tap("HomeVM.TabChangedCommand", "1");
+            var tab = (HomeTabsViewModel)((MainViewModel)app.Launcher.TopViewModel).HomeVM.HomeTabsVM[1];
+            Assert.Equal(new[] { 1, 2 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
+
+            app.Launcher.Tap("HomeVM.HomeTabsVM[1].LoadMoreCommand");
+            Assert.Equal(new[] { 1, 2, 6 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
+            Assert.False(tab.HasMore);
+
+            app.Launcher.Tap("HomeVM.HomeTabsVM[1].LiRunCommand");
+            Assert.Equal(new[] { 6, 1 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
+
+            // The drop-down lists set the picked row into the view model.
+            tab.RankSelectItem = tab.Rank[1];
+            app.Launcher.WaitIdle();
+            Assert.Equal(new[] { 6, 2 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
+
+            tab.FiltrateItem = tab.Filtrate[3];
+            app.Launcher.WaitIdle();
+            Assert.Equal(new[] { 6 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
+        }
+
+        [Fact]
+        public void A_search_is_kept_in_the_history_whose_rows_search_again()
+        {
+            LogIn();
+            app.Launcher.Tap("HomeVM.Header.HeaderLeftCommand");
+            app.Launcher.Tap("SearchCommand");
+            Assert.Empty(app.Launcher.TakeMessages());
+            Assert.Empty(app.Launcher.Show("InputHistory"));
+
+            app.Launcher.Type("SearchContent", "奶粉");
+            app.Launcher.Tap("SearchCommand");
+            app.Launcher.Type("SearchContent", "g");
+            app.Launcher.Tap("SearchCommand");
+            Assert.Equal(new[] { "toast: 正在查找...", "toast: 正在查找..." }, app.Launcher.TakeMessages());
+            Assert.Equal(new[] { 4, 2 }, ProductIds("SearchVM.AllProduct"));
+            Assert.Equal(new[] { "Content=g", "Content=奶粉" }, app.Launcher.Show("InputHistory"));
+
+            app.Launcher.Tap("ItemClickCommand", "InputHistory[1]");
+            Assert.Equal(new[] { 3 }, ProductIds("SearchVM.AllProduct"));
+            Assert.Equal(2, Mvx.Resolve<IInputHistoryService>().Count);
+
+            app.Launcher.Tap("ClearAllCommand");
+            Assert.Equal(0, Mvx.Resolve<IInputHistoryService>().Count);
+        }
+
+        [Fact]
+        public void A_size_and_count_go_into_the_cart_and_its_count()
+        {
+            LogIn();
+            app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[1]");
+            app.Launcher.Tap("AddToCartCommand");
+            app.Launcher.Tap("SubmitCommand");
+            Assert.Contains("toast: 请选择产品规格", app.Launcher.TakeMessages());
+
+            app.Launcher.Tap("ChangedModelSizeCommand", "Models[1]");
+            Assert.Equal(new[] { "129" }, app.Launcher.Show("Price"));
+            app.Launcher.Tap("AddBuyCount");
+            app.Launcher.Tap("SubmitCommand");
+            int inCart;
+            lock (app.Store)
+            {
+                Assert.Equal(2, Agent.Cart.Single(c => c.ProductId == 1 && c.ModelTypeId == 102).Count);
+                inCart = Agent.Cart.Sum(c => c.Count);
+            }
+
+            // What the background poll does every 20 s.
+            new PrilaraBgTask(Mvx.Resolve<IDevice>(), Mvx.Resolve<IMvxMessenger>()).DoTask();
+            app.Launcher.WaitIdle();
+            Assert.Equal(new[] { inCart.ToString() }, app.Launcher.Show("CartCount"));
+        }
+
+        [Fact]
+        public void A_market_product_is_put_on_my_shop_and_one_already_there_gets_the_servers_message()
+        {
+            LogIn();
+            app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[0]");
+            Assert.Equal(new[] { "立即上架" }, app.Launcher.Show("AddedButtonText"));
+            app.Launcher.Tap("AddedCommand");
+            Assert.Equal(new[] { "已上架" }, app.Launcher.Show("AddedButtonText"));
+            lock (app.Store)
+                Assert.Contains(4, Agent.ShopProductIds);
+
+            app.Launcher.Back();
+            app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[1]");
+            app.Launcher.Tap("AddedCommand");
+            Assert.Equal(new[] { "toast: 该商品已在您的店铺上架" }, app.Launcher.TakeMessages());
+        }
+
+        [Fact]
+        public void Buy_now_confirms_the_order_and_pays_unpaid_to_the_wait_pay_orders()
+        {
+            LogIn();
+            app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[3]");
+            app.Launcher.Tap("ByNowCommand");
+            app.Launcher.Tap("ChangedModelSizeCommand", "Models[0]");
+            app.Launcher.Tap("SubmitCommand");
+            long pkid;
+            lock (app.Store)
+                pkid = Agent.Cart.Single(c => c.ProductId == 3 && c.ModelTypeId == 301).PKID;
+            Assert.Equal("OrderAffirmView (OrderAffirmViewModel)", app.Launcher.Screen());
+            Assert.StartsWith(Url("/shopcart/settle/10001?pkid=" + pkid), app.Launcher.Show("Source")[0]);
+
+            // No Alipay client: the pay page opens in the app, and Alipay calls back unpaid.
+            app.Launcher.Type("NavUrl", Url("/pay/index/2025011000001?payway=1"));
+            Assert.Equal("AliPayView (AliPayViewModel)", app.Launcher.Screen());
+            app.Launcher.Type("NavUrl", Url("/pay/alipaycallback?is_success=F"));
+            Assert.Equal("AgentOrderManagerView (AgentOrderManagerViewModel)", app.Launcher.Screen());
+            Assert.Contains("status=1", app.Launcher.Show("Source")[0]);
+
+            app.Launcher.Back();
+            app.Launcher.Tap("ByNowCommand");
+            app.Launcher.Tap("ChangedModelSizeCommand", "Models[0]");
+            app.Launcher.Tap("SubmitCommand");
+            app.Launcher.Type("NavUrl", Url("/pay/index/2025011000001?payway=2"));
+            Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages().Where(m => m.StartsWith("toast")));
+            Assert.Equal("AgentOrderManagerView (AgentOrderManagerViewModel)", app.Launcher.Screen());
+        }
+
+        [Fact]
+        public void A_page_saves_a_picture_and_routes_its_links()
+        {
+            LogIn();
+            app.Launcher.Tap("HomeVM.Header.HeaderRightCommand");
+            Assert.Equal("WebView (WebViewModel)", app.Launcher.Screen());
+
+            app.Launcher.Type("NavUrl", Url("/img/product/1.jpg?_action=saveimg"));
+            Assert.Equal(new[] { "toast: 正在保存...", "toast: 成功保存到相册" }, app.Launcher.TakeMessages());
+            var saved = new DirectoryInfo(Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "com.cynovio.prilara/picture"))
+                .GetFiles().OrderBy(f => f.LastWriteTimeUtc).Last();
+            Assert.Equal(File.ReadAllBytes(Path.Combine(System.AppContext.BaseDirectory, "img/product/1.jpg")), File.ReadAllBytes(saved.FullName));
+
+            app.Launcher.Type("NavUrl", Url("/shopcart/settle/10001?pkid=1"));
+            Assert.Equal("OrderAffirmView (OrderAffirmViewModel)", app.Launcher.Screen());
+            app.Launcher.Back();
+            app.Launcher.Type("NavUrl", "hybrid://amjapp.back");
+            Assert.Equal(Main, app.Launcher.Screen());
+        }
+    }
+}
