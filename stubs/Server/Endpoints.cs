@@ -35,7 +35,7 @@ namespace Prilara.Server
         }
     }
 
-    /// <summary>One request: its parameters (route values among them), the account of its token, and the server's own address.</summary>
+    /// <summary>One request: its parameters, the account of its token, and the server's own address.</summary>
     public sealed class Call
     {
         public Store Store { get; set; }
@@ -89,6 +89,7 @@ namespace Prilara.Server
                 var fields = ParseFields(http.Request.QueryString.Value);
                 foreach (var pair in ParseFields(body))
                     fields[pair.Key] = pair.Value;
+                // A path's own values ("/shopcart/add/{userId}") are parameters too.
                 foreach (var pair in http.Request.RouteValues)
                     fields[pair.Key] = Convert.ToString(pair.Value);
 

@@ -37,10 +37,10 @@ namespace Prilara.Server
         private const string WeixinAppId = "YOUR_WX_APP_ID";
         private const string Merchant = "2088000000000001";
 
-        /// <summary>Products a page of a category or search list: few, so that the seeded lists have pages.</summary>
+        /// <summary>Products on a page of a category or search list: few, so that the seeded lists have pages.</summary>
         private const int ListPageSize = 2;
 
-        /// <summary>ishaitao: 0 the shop-made products, 1 the imported ones (by their SystemLabel).</summary>
+        /// <summary>ishaitao: 0 the original products, 1 the imported ones (by their SystemLabel).</summary>
         private static readonly string[] Kinds = { "原创", "进口" };
 
         private static readonly Dictionary<string, Func<IEnumerable<Product>, IEnumerable<Product>>> Orders =
@@ -117,7 +117,7 @@ namespace Prilara.Server
             return Ok(Page(order(products).Select(p => ProductView(p, call)), call.GetInt("pg", 1), ListPageSize));
         }
 
-        /// <summary>productid[, fromMarket] -> the product with its sizes, and whether it is on the caller's shop.</summary>
+        /// <summary>productid (the app adds fromMarket) -> the product with its sizes, and whether it is on the caller's shop.</summary>
         private static ResultBase Detail(Call call)
         {
             var product = FindProduct(call);
