@@ -92,12 +92,15 @@ namespace Prilara.Launcher
             }
         }
 
-        /// <summary>What typing the text into the field bound to the view model's property does.</summary>
+        /// <summary>
+        /// What typing the text into the field bound to the view model's property does; "Rank[1]" is choosing that row
+        /// of a list the view model holds (a drop-down's item).
+        /// </summary>
         public void Type(string property, string text)
         {
             object owner;
             var info = Find(property, out owner);
-            info.SetValue(owner, Convert(text, info.PropertyType));
+            info.SetValue(owner, Row(text) ?? Convert(text, info.PropertyType));
             WaitIdle();
         }
 
@@ -118,12 +121,7 @@ namespace Prilara.Launcher
                 WaitIdle();
                 return;
             }
-            object parameter = null;
-            if (argument != null)
-            {
-                var row = Regex.IsMatch(argument, @"\[\d+\]$") ? TryResolve(argument) : null;
-                parameter = row ?? Convert(argument, ParameterType(value));
-            }
+            var parameter = argument == null ? null : Row(argument) ?? Convert(argument, ParameterType(value));
             if (value.CanExecute(parameter))
                 value.Execute(parameter);
             WaitIdle();
@@ -272,8 +270,11 @@ namespace Prilara.Launcher
             return value;
         }
 
-        object TryResolve(string path)
+        /// <summary>The row that the text names ("Messages[0]"), or null when it names none.</summary>
+        object Row(string path)
         {
+            if (!Regex.IsMatch(path, @"\[\d+\]$"))
+                return null;
             try
             {
                 return Resolve(path);

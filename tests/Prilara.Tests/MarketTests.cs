@@ -81,13 +81,10 @@ namespace Prilara.Tests
             app.Launcher.Tap("HomeVM.HomeTabsVM[1].LiRunCommand");
             Assert.Equal(new[] { 6, 1 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
 
-            // The drop-down lists set the picked row into the view model.
-            tab.RankSelectItem = tab.Rank[1];
-            app.Launcher.WaitIdle();
+            app.Launcher.Type("HomeVM.HomeTabsVM[1].RankSelectItem", "HomeVM.HomeTabsVM[1].Rank[1]");
             Assert.Equal(new[] { 6, 2 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
 
-            tab.FiltrateItem = tab.Filtrate[3];
-            app.Launcher.WaitIdle();
+            app.Launcher.Type("HomeVM.HomeTabsVM[1].FiltrateItem", "HomeVM.HomeTabsVM[1].Filtrate[3]");
             Assert.Equal(new[] { 6 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
         }
 
