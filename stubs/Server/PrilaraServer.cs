@@ -46,6 +46,7 @@ namespace Prilara.Server
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
             CommunityEndpoints.Map(app);
+            MarketEndpoints.Map(app);
             return app;
         }
 

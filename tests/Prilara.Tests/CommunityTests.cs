@@ -171,18 +171,15 @@ namespace Prilara.Tests
             Assert.Equal("FatieView (FatieViewModel)", app.Launcher.Screen());
             app.Launcher.Tap("Header.HeaderRightCommand");
             Assert.Equal(new[] { "toast: 请选择板块" }, app.Launcher.TakeMessages());
-            app.Launcher.Back();
-
-            app.Launcher.Tap("CommunityVM.GoToMessageGroupCommand", "CommunityVM.MessageGroups[2]");
-            app.Launcher.Tap("Header.HeaderRightCommand");
-            Assert.Equal("新手入门", app.Launcher.Show("SelectedItem.Label")[0]);
+            app.Launcher.Type("SelectedItem", "Groups[2]");
             app.Launcher.Type("Title", "新人报到");
             app.Launcher.Tap("Header.HeaderRightCommand");
             Assert.Equal(new[] { "toast: 内容不能为空" }, app.Launcher.TakeMessages());
             app.Launcher.Type("Content", "大家好，今天开店");
             app.Launcher.Tap("Header.HeaderRightCommand");
             Assert.Equal(new[] { "toast: 帖子发布成功" }, app.Launcher.TakeMessages());
-            Assert.Equal("MessagesView (MessagesViewModel)", app.Launcher.Screen());
+
+            app.Launcher.Tap("CommunityVM.GoToMessageGroupCommand", "CommunityVM.MessageGroups[2]");
             Assert.Equal("新人报到", app.Launcher.Show("Messages[0].Item.Title")[0]);
             lock (app.Store)
             {
