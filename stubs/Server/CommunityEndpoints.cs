@@ -220,9 +220,7 @@ namespace Prilara.Server
         /// <summary>orderdetailid, pkid -> the ordered product's picture, title and price, and the show kept on that line.</summary>
         private static ResultBase BuyerShowDetail(Call call)
         {
-            OrderItem order;
-            OrderLine line;
-            var failed = FindLine(call, out order, out line);
+            var failed = FindLine(call, out OrderItem order, out OrderLine line);
             if (failed != null)
                 return failed;
             var product = call.Store.FindProduct(line.ProductId);
@@ -241,9 +239,7 @@ namespace Prilara.Server
         /// <summary>content, pkid, isanonymity, orderdetailid, images* -> the show kept on the order line: published, or edited when it has one.</summary>
         private static ResultBase BuyerShowPublish(Call call)
         {
-            OrderItem order;
-            OrderLine line;
-            var failed = FindLine(call, out order, out line);
+            var failed = FindLine(call, out OrderItem order, out OrderLine line);
             if (failed != null)
                 return failed;
             var content = call.Get("content").Trim();
