@@ -89,6 +89,9 @@ namespace Prilara.Server
                 var fields = ParseFields(http.Request.QueryString.Value);
                 foreach (var pair in ParseFields(body))
                     fields[pair.Key] = pair.Value;
+                // A path's own values ("/shopcart/add/{userId}") are parameters too.
+                foreach (var pair in http.Request.RouteValues)
+                    fields[pair.Key] = Convert.ToString(pair.Value);
 
                 ResultBase result;
                 lock (store)

@@ -45,6 +45,8 @@ namespace Prilara.Server
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
+            CommunityEndpoints.Map(app);
+            MarketEndpoints.Map(app);
             return app;
         }
 
