@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Text.Json;
 using System.Threading;
+using Cynovio.Temai.AppModel;
 using Prilara.Core.Helper;
 using Prilara.Core.ViewModels;
 using Prilara.Server;
@@ -80,7 +82,7 @@ namespace Prilara.Tests
         public void Applying_as_a_seller_keeps_the_application_and_opens_the_main_screen()
         {
             lock (app.Store)
-                app.Store.Accounts.Add(new Account { UserId = 20900, Phone = "13900000012", Password = "abc123", Apply = ApplyStatus.NotSent, Shop = new Cynovio.Temai.AppModel.AgentShop { AgentInfo = new Cynovio.Temai.AppModel.Agents() } });
+                app.Store.Accounts.Add(new Prilara.Server.Account { UserId = 20900, Phone = "13900000012", Password = "abc123", Apply = ApplyStatus.NotSent, Shop = new AgentShop { AgentInfo = new Agents() } });
             LogIn("13900000012");
             Assert.Equal("BaomingView (BaomingViewModel)", app.Launcher.Screen());
             Assert.Equal(new[] { "杭州市" }, app.Launcher.Show("CitySelectedItem.Value"));
@@ -223,12 +225,16 @@ namespace Prilara.Tests
             Thread.Sleep(3500);
             app.Launcher.WaitIdle();
 
-            Assert.Equal(1, main.OrderWaitPayNotify);
-            Assert.Equal(3, main.MessageWaitReadNotify);
             Assert.Contains("dialog: 确定\n提示\n您已退出登陆状态，请重新登陆。\n如有不便，敬请谅解。", app.Launcher.TakeMessages());
             Assert.Equal("LoginView (LoginViewModel)", app.Launcher.Screen());
             lock (app.Store)
-                Assert.True(app.Store.FindByPhone("13800000001").Online);
+            {
+                var account = app.Store.FindByPhone("13800000001");
+                Assert.True(account.Online);
+                Assert.Equal(account.Orders.Count(o => o.Status == EnumOrderStatusModel.WaitPay), main.OrderWaitPayNotify);
+                Assert.Equal(app.Store.VisiblePosts().Count(p => app.Store.IsUnread(p, account)), main.MessageWaitReadNotify);
+                Assert.NotEqual(0, main.MessageWaitReadNotify);
+            }
         }
     }
 }
