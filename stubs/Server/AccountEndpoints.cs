@@ -207,7 +207,7 @@ namespace Prilara.Server
             call.Store.SmsCodes.Remove(phone);
             return Ok((int)account.UserId, "修改成功");
         }
-    
+
         /// <summary>
         /// token + mobilephone, realname, sex, address, birthday_year, birthday_month, job, qq, weixin,
         /// sinawbnick, resume -> the application kept on the account. There is no review here: the
