@@ -30,9 +30,11 @@ namespace Prilara.Tests
         /// <summary>Logs in from the login screen with the account's password as the server keeps it.</summary>
         void LogIn(string phone)
         {
+            string pwd;
             lock (app.Store)
-                app.Launcher.Type("UserPwd", app.Store.FindByPhone(phone).Password);
+                pwd = app.Store.FindByPhone(phone).Password;
             app.Launcher.Type("UserName", phone);
+            app.Launcher.Type("UserPwd", pwd);
             app.Launcher.Tap("LoginCommand");
         }
 

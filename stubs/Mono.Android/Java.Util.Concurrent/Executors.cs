@@ -1,6 +1,5 @@
 // Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
 using System;
-using System.Threading.Tasks;
 using Android.Runtime;
 
 namespace Java.Util.Concurrent {
@@ -8,7 +7,8 @@ namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/Executors", DoNotGenerateAcw = true)]
 	public class Executors : Java.Lang.Object {
 
-		// A pool the program asks for by name: its work runs on the .NET thread pool.
+		// A cached pool makes a thread for a task when none is free: each task runs on a thread of its own, as the
+		// program's tasks sleep and loop there (its timers) and would starve the .NET thread pool.
 		public static IExecutorService NewCachedThreadPool ()
 		{
 			return new ThreadPoolExecutor ();
@@ -20,7 +20,7 @@ namespace Java.Util.Concurrent {
 			{
 				if (command == null)
 					throw new ArgumentNullException ("command");
-				Task.Run (() => command.Run ());
+				new System.Threading.Thread (() => command.Run ()) { IsBackground = true }.Start ();
 			}
 		}
 	}
