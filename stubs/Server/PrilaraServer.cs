@@ -45,6 +45,8 @@ namespace Prilara.Server
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
+            ShopEndpoints.Map(app);
+            MyCentreEndpoints.Map(app);
             return app;
         }
 

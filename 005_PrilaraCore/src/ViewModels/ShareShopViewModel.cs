@@ -273,6 +273,8 @@ namespace Prilara.Core.ViewModels
                 this.ShopName = result.data.ShopName;
                 this.WeiXin = result.data.WeiXin;
                 this.ShopBanner = result.data.Banner;
+                this._SharePanel.CopyUrl = "http://m.shop.example/s/" + result.data.AgentUserId;
+                this._SharePanel.SmsContent = this.ShareContent + this._SharePanel.CopyUrl;
             }
         }
 

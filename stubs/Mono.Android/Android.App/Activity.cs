@@ -197,7 +197,8 @@ namespace Android.App {
 		}
 
 		// Starts the activity the intent names, from the given context (and for a result to `caller` when it is set).
-		// An intent naming no activity of this program (a view, call or pick action) finds no one to answer here.
+		// An intent naming no activity of this program (a view, call or pick action) finds no one to answer here, but
+		// the gallery and camera (below) and the messaging app, which keeps the text of an SMS to compose.
 		internal static void Launch (Context from, Intent intent, Activity caller, int requestCode)
 		{
 			Type type = ActivityType (intent);
@@ -205,6 +206,9 @@ namespace Android.App {
 				Run (() => Launch (type, from, intent, caller, requestCode));
 			else if (caller != null)
 				AnswerPicture (caller, intent, requestCode);
+			else if (intent.Type == "vnd.android-dir/mms-sms")
+				lock (Android.Provider.Telephony.Sms.Drafts)
+					Android.Provider.Telephony.Sms.Drafts.Add (intent.GetStringExtra ("sms_body"));
 		}
 
 		// The gallery (a pick) and the camera (a capture) answer with the host's next picture: the gallery with its file

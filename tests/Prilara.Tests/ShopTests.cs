@@ -1,0 +1,168 @@
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Cirrious.CrossCore;
+using Prilara.Core.Helper;
+using Prilara.Core.Services;
+using Prilara.Server;
+using Xunit;
+
+namespace Prilara.Tests
+{
+    public class ShopTests : IClassFixture<AppFixture>
+    {
+        const string ShopLink = "http://m.shop.example/s/10001";
+        readonly AppFixture app;
+
+        public ShopTests(AppFixture app)
+        {
+            this.app = app;
+            app.Install();
+        }
+
+        Account Seller
+        {
+            get { return app.Store.FindByPhone("13800000001"); }
+        }
+
+        void LogIn()
+        {
+            app.Start();
+            app.Launcher.Tap("EnterCommand");
+            app.Launcher.Type("UserName", "13800000001");
+            app.Launcher.Type("UserPwd", "abc123");
+            app.Launcher.Tap("LoginCommand");
+            app.Launcher.TakeMessages();
+        }
+
+        static string Clipboard()
+        {
+            return ((ClipboardManager)Application.Context.GetSystemService(Context.ClipboardService)).Text;
+        }
+
+        [Fact]
+        public void The_shop_tab_shows_the_shop_page_whose_header_and_links_open_their_screens()
+        {
+            LogIn();
+            app.Launcher.Tap("TabChanged", "我的店");
+            Assert.Equal("MainView (MainViewModel) [HomeView, ShopView*, CommunityView, MyView]", app.Launcher.Screen());
+            Assert.StartsWith(Config.BaseUrl + "/s/10001?versionid=v163&token=", app.Launcher.Show("ShopVM.Source")[0]);
+
+            app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shopproductmngpage");
+            Assert.Equal("WebView (WebViewModel)", app.Launcher.Screen());
+            Assert.StartsWith(Config.BaseUrl + "/agent/product?token=", app.Launcher.Show("Source")[0]);
+
+            app.Launcher.Back();
+            app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
+            Assert.Equal("ShareShopView (ShareShopViewModel)", app.Launcher.Screen());
+        }
+
+        [Fact]
+        public void Editing_the_shop_saves_its_name_wechat_phone_banner_and_logo()
+        {
+            var picture = Path.GetTempFileName();
+            File.WriteAllBytes(picture, new byte[] { (byte)'G', (byte)'I', (byte)'F', (byte)'8', (byte)'9', (byte)'a', 1, 0, 1, 0, 0, 0, 0, 0x3B });
+            LogIn();
+            app.Launcher.Tap("MyVm.ShopEditCommand");
+            app.Launcher.Type("ShopName", "");
+            app.Launcher.Tap("SubmitCommand");
+            Assert.Equal(new[] { "toast: 店铺名称不能为空" }, app.Launcher.TakeMessages());
+
+            app.Launcher.Type("ShopName", "小美的新店");
+            app.Launcher.Type("WeiXin", "xiaomei_new");
+            app.Launcher.Type("Phone", "13900001111");
+            app.Launcher.Tap("SubmitCommand");
+            Assert.Equal(new[] { "toast: 保存成功" }, app.Launcher.TakeMessages());
+            var banner = app.Launcher.Show("BannerList").FindIndex(row => row.EndsWith("/img/shop/banner-3.jpg"));
+            app.Launcher.Tap("BannerList[" + banner + "].SelectedCommand");
+            lock (app.Store)
+            {
+                Assert.Equal(new[] { "小美的新店", "xiaomei_new", "13900001111", "/img/shop/banner-3.jpg" },
+                    new[] { Seller.Shop.ShopName, Seller.Shop.WeiXin, Seller.Shop.Mobile, Seller.Shop.Banner });
+            }
+
+            app.Launcher.Pick(picture);
+            app.Launcher.Tap("UploadShopLogoCommand");
+            app.Launcher.Pick(picture);
+            app.Launcher.Tap("UploadShopBannerCommand");
+            lock (app.Store)
+            {
+                Assert.Contains("/upload/file/", Seller.Shop.ShopLogo);
+                Assert.Equal(app.Launcher.Show("ShopLogo")[0], Seller.Shop.ShopLogo);
+                Assert.StartsWith("/upload/file/", Seller.Shop.Banner);
+                Assert.Equal(File.ReadAllBytes(picture), app.Store.Uploads[Path.GetFileName(Seller.Shop.Banner)]);
+            }
+        }
+
+        [Fact]
+        public void Sharing_the_shop_alerts_the_missing_clients_and_copies_or_texts_its_link()
+        {
+            LogIn();
+            app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
+            var text = app.Launcher.Show("ShareContent")[0];
+            Assert.Contains("小美的美妆铺", text);
+
+            app.Launcher.Tap("Button1Command");
+            app.Launcher.Tap("Button4Command");
+            app.Launcher.Tap("SharePanel.CopyLinkCommand");
+            app.Launcher.Tap("SharePanel.SmsCommand");
+            Assert.Equal(new[] { "toast: 您没有安装微信客户端", "toast: 您没有安装QQ客户端", "toast: 复制成功" }, app.Launcher.TakeMessages());
+            Assert.Equal(ShopLink, Clipboard());
+            lock (Android.Provider.Telephony.Sms.Drafts)
+                Assert.Equal(text + ShopLink, Android.Provider.Telephony.Sms.Drafts.Last());
+        }
+
+        [Fact]
+        public void The_shop_qr_code_screen_copies_the_shop_link()
+        {
+            LogIn();
+            app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
+            app.Launcher.Tap("QRCodeCommand");
+            Assert.Equal("ShopQrCodeView (ShopQrCodeViewModel)", app.Launcher.Screen());
+
+            app.Launcher.Tap("CopyShopUrlCommand");
+            Assert.Equal(new[] { "toast: 复制成功" }, app.Launcher.TakeMessages());
+            Assert.Equal(ShopLink, Clipboard());
+        }
+
+        [Fact]
+        public void Sharing_a_shop_product_sets_its_shop_prices_records_it_and_previews_it()
+        {
+            LogIn();
+            app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=1");
+            Assert.Equal("ShareProductView (ShareProductViewModel)", app.Launcher.Screen());
+            var last = app.Launcher.Show("ProductTableInfos").Count - 1;
+
+            app.Launcher.Tap("ModifyCommand");
+            app.Launcher.Type("ProductTableInfos[0].ShopPrice", "60");
+            app.Launcher.Tap("SubmitPriceCommand");
+            app.Launcher.Type("ProductTableInfos[0].ShopPrice", "79");
+            app.Launcher.Type("ProductTableInfos[" + last + "].ShopPrice", "199");
+            app.Launcher.Tap("SubmitPriceCommand");
+            Assert.Equal(new[] { "dialog: ", "toast: 店铺售价不能小于最低售价", "toast: 修改成功" }, app.Launcher.TakeMessages());
+            Assert.Equal(new[] { "79" }, app.Launcher.Show("Price"));
+            lock (app.Store)
+                Assert.Equal(new[] { 79m, 199m }, Seller.ShopPrices[1].Values.Where(p => p == 79m || p == 199m));
+
+            app.Launcher.Tap("ShareCommand");
+            Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages());
+            Assert.Contains(1, Mvx.Resolve<IRecommedProductService>().GetAll());
+            app.Launcher.Tap("PreviewProductCommand");
+            Assert.Equal("ShopSelfProductDetailView (ShopSelfProductDetailViewModel)", app.Launcher.Screen());
+        }
+
+        [Fact]
+        public void A_product_not_on_the_shop_is_added_at_market_prices_before_its_price_is_edited()
+        {
+            LogIn();
+            app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=3");
+            app.Launcher.Tap("ModifyCommand");
+            lock (app.Store)
+            {
+                Assert.Contains(3, Seller.ShopProductIds);
+                Assert.Equal(app.Store.FindProduct(3).Price, Seller.ShopPrice(3, 0, 0));
+            }
+        }
+    }
+}
