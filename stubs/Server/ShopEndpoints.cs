@@ -70,13 +70,16 @@ namespace Prilara.Server
             return Ok<string>("我的小店「" + shop.ShopName + "」开张啦，" + intro + "快来逛逛吧！");
         }
 
-        /// <summary>shopproductid -> the product as on the caller's shop: its shop price and each size's shop price.</summary>
+        /// <summary>
+        /// shopproductid -> the product as on the caller's shop: its shop price and each size's shop price. A product
+        /// that does not exist comes without its Product (the app reads data.Product before data itself).
+        /// </summary>
         private static ResultBase ShopProduct(Call call)
         {
             var account = call.User;
             var product = call.Store.FindProduct(call.GetInt("shopproductid"));
             if (product == null || product.IsDelete)
-                return Fail(ErrorCode.ERROR_DATA_NO_EXIST, "商品不存在");
+                return Ok(new AgentShopProducts { ProductId = call.GetInt("shopproductid") }, "商品不存在");
 
             var onShop = account.ShopProductIds.Contains(product.ProductId);
             var sizes = Sizes(product);
