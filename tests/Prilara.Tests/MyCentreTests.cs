@@ -16,29 +16,14 @@ namespace Prilara.Tests
             app.Install();
         }
 
-        Account Seller
-        {
-            get { return app.Store.FindByPhone("13800000001"); }
-        }
-
-        void LogIn()
-        {
-            app.Start();
-            app.Launcher.Tap("EnterCommand");
-            app.Launcher.Type("UserName", "13800000001");
-            app.Launcher.Type("UserPwd", "abc123");
-            app.Launcher.Tap("LoginCommand");
-            app.Launcher.TakeMessages();
-        }
-
         [Fact]
         public void My_centre_shows_the_current_counts_menus_and_ads_and_each_command_opens_its_screen()
         {
-            LogIn();
+            app.LogInAsSeller();
             lock (app.Store)
             {
-                Seller.Cart.Add(new CartItem { ProductId = 1, Count = 4 });
-                Seller.Shop.InCome = 300.5m;
+                app.Seller().Cart.Add(new CartItem { ProductId = 1, Count = 4 });
+                app.Seller().Shop.InCome = 300.5m;
             }
             Assert.Equal(new[] { "联系店长助理" }, app.Launcher.Show("MyVm.ShopkeeperTitle"));
             Assert.Equal(new[] { "使用帮助" }, app.Launcher.Show("MyVm.UseHelperTitle"));
@@ -77,7 +62,7 @@ namespace Prilara.Tests
         [Fact]
         public void Feedback_is_kept_with_the_account_and_a_blank_one_is_refused()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("MyVm.FeedBackCommand");
             app.Launcher.Type("Content", "  ");
             app.Launcher.Tap("SubmitCommand");
@@ -85,13 +70,13 @@ namespace Prilara.Tests
             app.Launcher.Tap("SubmitCommand");
             Assert.Equal(new[] { "toast: 内容不可为空", "toast: 提交成功" }, app.Launcher.TakeMessages());
             lock (app.Store)
-                Assert.Equal(new[] { "希望增加订单导出功能" }, Seller.Feedbacks);
+                Assert.Equal(new[] { "希望增加订单导出功能" }, app.Seller().Feedbacks);
         }
 
         [Fact]
         public void About_opens_contact_us()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("MyVm.AboutPrilaRaCommand");
             app.Launcher.Tap("ContactUsCommand");
             Assert.Equal("ContactUsView (ContactUsViewModel)", app.Launcher.Screen());
@@ -101,7 +86,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_version_check_tells_of_a_newer_version_and_else_that_the_app_is_up_to_date()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("MyVm.AboutPrilaRaCommand");
             app.Launcher.Tap("VersionCommand");
             Assert.Equal(new[] { "新版本(1.6.3),去查看" }, app.Launcher.Show("VersionCheckMsg"));

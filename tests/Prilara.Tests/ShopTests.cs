@@ -21,21 +21,6 @@ namespace Prilara.Tests
             app.Install();
         }
 
-        Account Seller
-        {
-            get { return app.Store.FindByPhone("13800000001"); }
-        }
-
-        void LogIn()
-        {
-            app.Start();
-            app.Launcher.Tap("EnterCommand");
-            app.Launcher.Type("UserName", "13800000001");
-            app.Launcher.Type("UserPwd", "abc123");
-            app.Launcher.Tap("LoginCommand");
-            app.Launcher.TakeMessages();
-        }
-
         static string Clipboard()
         {
             return ((ClipboardManager)Application.Context.GetSystemService(Context.ClipboardService)).Text;
@@ -44,7 +29,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_shop_tab_shows_the_shop_page_whose_header_and_links_open_their_screens()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("TabChanged", "我的店");
             Assert.Equal("MainView (MainViewModel) [HomeView, ShopView*, CommunityView, MyView]", app.Launcher.Screen());
             Assert.StartsWith(Config.BaseUrl + "/s/10001?versionid=v163&token=", app.Launcher.Show("ShopVM.Source")[0]);
@@ -63,7 +48,7 @@ namespace Prilara.Tests
         {
             var picture = Path.GetTempFileName();
             File.WriteAllBytes(picture, new byte[] { (byte)'G', (byte)'I', (byte)'F', (byte)'8', (byte)'9', (byte)'a', 1, 0, 1, 0, 0, 0, 0, 0x3B });
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("MyVm.ShopEditCommand");
             app.Launcher.Type("ShopName", "");
             app.Launcher.Tap("SubmitCommand");
@@ -78,8 +63,9 @@ namespace Prilara.Tests
             app.Launcher.Tap("BannerList[" + banner + "].SelectedCommand");
             lock (app.Store)
             {
+                var shop = app.Seller().Shop;
                 Assert.Equal(new[] { "小美的新店", "xiaomei_new", "13900001111", "/img/shop/banner-3.jpg" },
-                    new[] { Seller.Shop.ShopName, Seller.Shop.WeiXin, Seller.Shop.Mobile, Seller.Shop.Banner });
+                    new[] { shop.ShopName, shop.WeiXin, shop.Mobile, shop.Banner });
             }
 
             app.Launcher.Pick(picture);
@@ -88,17 +74,18 @@ namespace Prilara.Tests
             app.Launcher.Tap("UploadShopBannerCommand");
             lock (app.Store)
             {
-                Assert.Contains("/upload/file/", Seller.Shop.ShopLogo);
-                Assert.Equal(app.Launcher.Show("ShopLogo")[0], Seller.Shop.ShopLogo);
-                Assert.StartsWith("/upload/file/", Seller.Shop.Banner);
-                Assert.Equal(File.ReadAllBytes(picture), app.Store.Uploads[Path.GetFileName(Seller.Shop.Banner)]);
+                var shop = app.Seller().Shop;
+                Assert.Contains("/upload/file/", shop.ShopLogo);
+                Assert.Equal(app.Launcher.Show("ShopLogo")[0], shop.ShopLogo);
+                Assert.StartsWith("/upload/file/", shop.Banner);
+                Assert.Equal(File.ReadAllBytes(picture), app.Store.Uploads[Path.GetFileName(shop.Banner)]);
             }
         }
 
         [Fact]
         public void Sharing_the_shop_alerts_the_missing_clients_and_copies_or_texts_its_link()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
             var text = app.Launcher.Show("ShareContent")[0];
             Assert.Contains("小美的美妆铺", text);
@@ -116,7 +103,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_shop_qr_code_screen_copies_the_shop_link()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
             app.Launcher.Tap("QRCodeCommand");
             Assert.Equal("ShopQrCodeView (ShopQrCodeViewModel)", app.Launcher.Screen());
@@ -129,7 +116,7 @@ namespace Prilara.Tests
         [Fact]
         public void Sharing_a_shop_product_sets_its_shop_prices_records_it_and_previews_it()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=1");
             Assert.Equal("ShareProductView (ShareProductViewModel)", app.Launcher.Screen());
             var last = app.Launcher.Show("ProductTableInfos").Count - 1;
@@ -143,7 +130,10 @@ namespace Prilara.Tests
             Assert.Equal(new[] { "dialog: ", "toast: 店铺售价不能小于最低售价", "toast: 修改成功" }, app.Launcher.TakeMessages());
             Assert.Equal(new[] { "79" }, app.Launcher.Show("Price"));
             lock (app.Store)
-                Assert.Equal(new[] { 79m, 199m }, Seller.ShopPrices[1].Values.Where(p => p == 79m || p == 199m));
+            {
+                Assert.Equal(79m, app.Seller().ShopPrices[1][0]);
+                Assert.Contains(199m, app.Seller().ShopPrices[1].Values);
+            }
 
             app.Launcher.Tap("ShareCommand");
             Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages());
@@ -155,14 +145,36 @@ namespace Prilara.Tests
         [Fact]
         public void A_product_not_on_the_shop_is_added_at_market_prices_before_its_price_is_edited()
         {
-            LogIn();
+            app.LogInAsSeller();
             app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=3");
             app.Launcher.Tap("ModifyCommand");
             lock (app.Store)
             {
-                Assert.Contains(3, Seller.ShopProductIds);
-                Assert.Equal(app.Store.FindProduct(3).Price, Seller.ShopPrice(3, 0, 0));
+                Assert.Contains(3, app.Seller().ShopProductIds);
+                Assert.Equal(app.Store.FindProduct(3).Price, app.Seller().ShopPrice(3, 0, 0));
             }
+        }
+    }
+
+    /// <summary>The seeded seller: a new install logged in from the program's start, and its account on the server.</summary>
+    internal static class SellerSession
+    {
+        public static void LogInAsSeller(this AppFixture app)
+        {
+            // A new install knows no login, but this process keeps the last test's user: its start would bind the
+            // device to that account, offline on a fresh server, and the running poll would log the new login out.
+            Config.LoginUserId = 0;
+            app.Start();
+            app.Launcher.Tap("EnterCommand");
+            app.Launcher.Type("UserName", "13800000001");
+            app.Launcher.Type("UserPwd", "abc123");
+            app.Launcher.Tap("LoginCommand");
+            app.Launcher.TakeMessages();
+        }
+
+        public static Account Seller(this AppFixture app)
+        {
+            return app.Store.FindByPhone("13800000001");
         }
     }
 }
