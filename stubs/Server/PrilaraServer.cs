@@ -45,6 +45,7 @@ namespace Prilara.Server
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
+            MarketEndpoints.Map(app);
             ShopEndpoints.Map(app);
             MyCentreEndpoints.Map(app);
             return app;
