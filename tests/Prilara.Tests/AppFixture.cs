@@ -40,6 +40,9 @@ namespace Prilara.Tests
             var folder = Path.Combine(Path.GetTempPath(), "prilara-" + Guid.NewGuid());
             Directory.CreateDirectory(folder);
             Config.SqlName = Path.Combine(folder, "Prilara.db");
+            // A new install knows no login, but this process keeps the last test's user: the start would report the
+            // device as that user's, offline on a fresh server, and the running poll would log the next login out.
+            Config.LoginUserId = 0;
             new Prilara.Droid.Setup(Application.Context).Initialize();
         }
 

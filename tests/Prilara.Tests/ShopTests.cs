@@ -161,9 +161,6 @@ namespace Prilara.Tests
     {
         public static void LogInAsSeller(this AppFixture app)
         {
-            // A new install knows no login, but this process keeps the last test's user: its start would bind the
-            // device to that account, offline on a fresh server, and the running poll would log the new login out.
-            Config.LoginUserId = 0;
             app.Start();
             app.Launcher.Tap("EnterCommand");
             app.Launcher.Type("UserName", "13800000001");
