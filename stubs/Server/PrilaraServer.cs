@@ -45,6 +45,8 @@ namespace Prilara.Server
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
+            OrderEndpoints.Map(app);
+            IncomeEndpoints.Map(app);
             return app;
         }
 
