@@ -47,6 +47,8 @@ namespace Prilara.Server
             UploadEndpoints.Map(app);
             CommunityEndpoints.Map(app);
             MarketEndpoints.Map(app);
+            OrderEndpoints.Map(app);
+            IncomeEndpoints.Map(app);
             return app;
         }
 
