@@ -45,7 +45,10 @@ namespace Prilara.Server
             PublicEndpoints.Map(app);
             AgentEndpoints.Map(app);
             UploadEndpoints.Map(app);
+            CommunityEndpoints.Map(app);
             MarketEndpoints.Map(app);
+            OrderEndpoints.Map(app);
+            IncomeEndpoints.Map(app);
             ShopEndpoints.Map(app);
             MyCentreEndpoints.Map(app);
             return app;
