@@ -47,6 +47,10 @@ namespace Prilara.Server
             UploadEndpoints.Map(app);
             CommunityEndpoints.Map(app);
             MarketEndpoints.Map(app);
+            OrderEndpoints.Map(app);
+            IncomeEndpoints.Map(app);
+            ShopEndpoints.Map(app);
+            MyCentreEndpoints.Map(app);
             return app;
         }
 
