@@ -57,6 +57,17 @@ namespace Prilara.Tests
             Launcher.Start(PrilaraServer.BaseHost(Server));
         }
 
+        /// <summary>The first start of a new install: through the guide, logged in as the seeded agent, its alerts read.</summary>
+        public void LogIn()
+        {
+            Start();
+            Launcher.Tap("EnterCommand");
+            Launcher.Type("UserName", "13800000001");
+            Launcher.Type("UserPwd", "abc123");
+            Launcher.Tap("LoginCommand");
+            Launcher.TakeMessages();
+        }
+
         /// <summary>
         /// On a device a new install runs in a new process, without the last one's background poll; here Setup runs
         /// again in the same process, so that poll is stopped and 006's flag of one poll a process is cleared.

@@ -17,11 +17,7 @@ namespace Prilara.Tests
         /// <summary>Install, start, log in as the seeded agent, and open the community tab.</summary>
         void LogInToCommunity()
         {
-            app.Start();
-            app.Launcher.Tap("EnterCommand");
-            app.Launcher.Type("UserName", "13800000001");
-            app.Launcher.Type("UserPwd", "abc123");
-            app.Launcher.Tap("LoginCommand");
+            app.LogIn();
             app.Launcher.Tap("TabChanged", "社区");
             app.Launcher.TakeMessages();
         }

@@ -21,16 +21,6 @@ namespace Prilara.Tests
             app.Install();
         }
 
-        void LogIn()
-        {
-            app.Start();
-            app.Launcher.Tap("EnterCommand");
-            app.Launcher.Type("UserName", "13800000001");
-            app.Launcher.Type("UserPwd", "abc123");
-            app.Launcher.Tap("LoginCommand");
-            app.Launcher.TakeMessages();
-        }
-
         int[] ProductIds(string list)
         {
             return app.Launcher.Show(list).Select(line => int.Parse(Regex.Match(line, @"ProductId=(\d+)").Groups[1].Value)).ToArray();
@@ -49,7 +39,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_market_home_loads_its_next_page_and_opens_products_and_links()
         {
-            LogIn();
+            app.LogIn();
             var home = ((MainViewModel)app.Launcher.TopViewModel).HomeVM;
             Assert.Equal(new[] { 6, 5, 4, 3 }, ProductIds("HomeVM.AllProduct"));
 
@@ -69,7 +59,7 @@ namespace Prilara.Tests
         [Fact]
         public void A_category_tab_is_sorted_filtered_and_paged()
         {
-            LogIn();
+            app.LogIn();
             app.Launcher.Tap("HomeVM.TabChangedCommand", "1");
             var tab = (HomeTabsViewModel)((MainViewModel)app.Launcher.TopViewModel).HomeVM.HomeTabsVM[1];
             Assert.Equal(new[] { 1, 2 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
@@ -91,7 +81,7 @@ namespace Prilara.Tests
         [Fact]
         public void A_search_is_kept_in_the_history_whose_rows_search_again()
         {
-            LogIn();
+            app.LogIn();
             app.Launcher.Tap("HomeVM.Header.HeaderLeftCommand");
             app.Launcher.Tap("SearchCommand");
             Assert.Empty(app.Launcher.TakeMessages());
@@ -116,7 +106,7 @@ namespace Prilara.Tests
         [Fact]
         public void A_size_and_count_go_into_the_cart_and_its_count()
         {
-            LogIn();
+            app.LogIn();
             app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[1]");
             app.Launcher.Tap("AddToCartCommand");
             app.Launcher.Tap("SubmitCommand");
@@ -142,7 +132,7 @@ namespace Prilara.Tests
         [Fact]
         public void A_market_product_is_put_on_my_shop_and_one_already_there_gets_the_servers_message()
         {
-            LogIn();
+            app.LogIn();
             app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[0]");
             Assert.Equal(new[] { "立即上架" }, app.Launcher.Show("AddedButtonText"));
             app.Launcher.Tap("AddedCommand");
@@ -159,7 +149,7 @@ namespace Prilara.Tests
         [Fact]
         public void Buy_now_confirms_the_order_and_pays_unpaid_to_the_wait_pay_orders()
         {
-            LogIn();
+            app.LogIn();
             app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[3]");
             app.Launcher.Tap("ByNowCommand");
             app.Launcher.Tap("ChangedModelSizeCommand", "Models[0]");
@@ -189,7 +179,7 @@ namespace Prilara.Tests
         [Fact]
         public void A_page_saves_a_picture_and_routes_its_links()
         {
-            LogIn();
+            app.LogIn();
             app.Launcher.Tap("HomeVM.Header.HeaderRightCommand");
             Assert.Equal("WebView (WebViewModel)", app.Launcher.Screen());
 

@@ -19,7 +19,7 @@ namespace Prilara.Tests
         [Fact]
         public void My_centre_shows_the_current_counts_menus_and_ads_and_each_command_opens_its_screen()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             lock (app.Store)
             {
                 app.Seller().Cart.Add(new CartItem { ProductId = 1, Count = 4 });
@@ -62,7 +62,7 @@ namespace Prilara.Tests
         [Fact]
         public void Feedback_is_kept_with_the_account_and_a_blank_one_is_refused()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("MyVm.FeedBackCommand");
             app.Launcher.Type("Content", "  ");
             app.Launcher.Tap("SubmitCommand");
@@ -76,7 +76,7 @@ namespace Prilara.Tests
         [Fact]
         public void About_opens_contact_us()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("MyVm.AboutPrilaRaCommand");
             app.Launcher.Tap("ContactUsCommand");
             Assert.Equal("ContactUsView (ContactUsViewModel)", app.Launcher.Screen());
@@ -86,7 +86,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_version_check_tells_of_a_newer_version_and_else_that_the_app_is_up_to_date()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("MyVm.AboutPrilaRaCommand");
             app.Launcher.Tap("VersionCommand");
             Assert.Equal(new[] { "新版本(1.6.3),去查看" }, app.Launcher.Show("VersionCheckMsg"));

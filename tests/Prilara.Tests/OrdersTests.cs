@@ -24,11 +24,7 @@ namespace Prilara.Tests
         /// <summary>A first start: through the guide, logged in as the seeded agent, then the entry of "我的" given.</summary>
         internal static void Open(AppFixture app, string myCommand)
         {
-            app.Start();
-            app.Launcher.Tap("EnterCommand");
-            app.Launcher.Type("UserName", "13800000001");
-            app.Launcher.Type("UserPwd", "abc123");
-            app.Launcher.Tap("LoginCommand");
+            app.LogIn();
             app.Launcher.Tap("MyVm." + myCommand);
             app.Launcher.TakeMessages();
         }

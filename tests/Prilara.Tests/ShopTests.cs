@@ -29,7 +29,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_shop_tab_shows_the_shop_page_whose_header_and_links_open_their_screens()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("TabChanged", "我的店");
             Assert.Equal("MainView (MainViewModel) [HomeView, ShopView*, CommunityView, MyView]", app.Launcher.Screen());
             Assert.StartsWith(Config.BaseUrl + "/s/10001?versionid=v163&token=", app.Launcher.Show("ShopVM.Source")[0]);
@@ -48,7 +48,7 @@ namespace Prilara.Tests
         {
             var picture = Path.GetTempFileName();
             File.WriteAllBytes(picture, new byte[] { (byte)'G', (byte)'I', (byte)'F', (byte)'8', (byte)'9', (byte)'a', 1, 0, 1, 0, 0, 0, 0, 0x3B });
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("MyVm.ShopEditCommand");
             app.Launcher.Type("ShopName", "");
             app.Launcher.Tap("SubmitCommand");
@@ -85,7 +85,7 @@ namespace Prilara.Tests
         [Fact]
         public void Sharing_the_shop_alerts_the_missing_clients_and_copies_or_texts_its_link()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
             var text = app.Launcher.Show("ShareContent")[0];
             Assert.Contains("小美的美妆铺", text);
@@ -103,7 +103,7 @@ namespace Prilara.Tests
         [Fact]
         public void The_shop_qr_code_screen_copies_the_shop_link()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
             app.Launcher.Tap("QRCodeCommand");
             Assert.Equal("ShopQrCodeView (ShopQrCodeViewModel)", app.Launcher.Screen());
@@ -116,7 +116,7 @@ namespace Prilara.Tests
         [Fact]
         public void Sharing_a_shop_product_sets_its_shop_prices_records_it_and_previews_it()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=1");
             Assert.Equal("ShareProductView (ShareProductViewModel)", app.Launcher.Screen());
             var last = app.Launcher.Show("ProductTableInfos").Count - 1;
@@ -145,7 +145,7 @@ namespace Prilara.Tests
         [Fact]
         public void A_product_not_on_the_shop_is_added_at_market_prices_before_its_price_is_edited()
         {
-            app.LogInAsSeller();
+            app.LogIn();
             app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=3");
             app.Launcher.Tap("ModifyCommand");
             lock (app.Store)
@@ -156,19 +156,9 @@ namespace Prilara.Tests
         }
     }
 
-    /// <summary>The seeded seller: a new install logged in from the program's start, and its account on the server.</summary>
+    /// <summary>The seeded seller's account on the server.</summary>
     internal static class SellerSession
     {
-        public static void LogInAsSeller(this AppFixture app)
-        {
-            app.Start();
-            app.Launcher.Tap("EnterCommand");
-            app.Launcher.Type("UserName", "13800000001");
-            app.Launcher.Type("UserPwd", "abc123");
-            app.Launcher.Tap("LoginCommand");
-            app.Launcher.TakeMessages();
-        }
-
         public static Account Seller(this AppFixture app)
         {
             return app.Store.FindByPhone("13800000001");
