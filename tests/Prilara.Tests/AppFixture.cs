@@ -1,10 +1,14 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Content.PM;
 using Cirrious.CrossCore;
 using Cirrious.CrossCore.Droid.Platform;
 using Cirrious.MvvmCross.Droid.Views;
+using Com.Alipay.Sdk.App;
+using Com.Tencent.MM.Sdk.Openapi;
 using Microsoft.AspNetCore.Builder;
 using Prilara.Core.Helper;
 using Prilara.Core.Services;
@@ -22,6 +26,8 @@ namespace Prilara.Tests
     /// </summary>
     public class AppFixture : IDisposable
     {
+        static readonly string[] DevicePackages = PackageManager.OtherPackages.ToArray();
+
         public WebApplication Server { get; private set; }
         public Launcher.Launcher Launcher { get; private set; }
 
@@ -47,6 +53,13 @@ namespace Prilara.Tests
             // A new install knows no login, but this process keeps the last test's user: the start would report the
             // device as that user's, offline on a fresh server, and the running poll would log the next login out.
             Config.LoginUserId = 0;
+            // The device as it comes: the share and wallet clients on it (read before they are cleared), the wallets
+            // paying nothing.
+            var device = DevicePackages;
+            PackageManager.OtherPackages.Clear();
+            PackageManager.OtherPackages.AddRange(device);
+            PayTask.AnswerPaid = false;
+            WXAPIFactory.AnswerPaid = false;
             new Prilara.Droid.Setup(Application.Context).Initialize();
         }
 

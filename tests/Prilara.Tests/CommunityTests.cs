@@ -77,7 +77,7 @@ namespace Prilara.Tests
         }
 
         [Fact]
-        public void A_posts_detail_shows_its_floors_deletes_an_own_reply_and_opens_a_picture()
+        public void A_posts_detail_shows_its_floors_deletes_an_own_reply_is_shared_and_opens_a_picture()
         {
             LogInToCommunity();
             app.Launcher.Tap("CommunityVM.GoToMessageCommand", "CommunityVM.Messages[2]");
@@ -97,7 +97,9 @@ namespace Prilara.Tests
             Assert.Equal(new[] { "toast: 举报成功" }, app.Launcher.TakeMessages());
             app.Launcher.Tap("Header.HeaderRightCommand");
             app.Launcher.Tap("ShareSociety.WeixinCommand");
-            Assert.Contains("toast: 您没有安装微信客户端", app.Launcher.TakeMessages());
+            var msgId = long.Parse(app.Launcher.Show("Detail.MsgId")[0]);
+            lock (app.Store)
+                Assert.Equal(new[] { 10001L }, app.Store.Community.Shares.Where(s => s.MsgId == msgId).Select(s => s.UserId));
 
             app.Launcher.Tap("ContentImageClickCommand", app.Launcher.Show("Content[1].ImageUrl")[0]);
             Assert.Equal("PhotoViewerView (PhotoViewerViewModel)", app.Launcher.Screen());

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Android.Content.PM;
 using Cirrious.CrossCore;
 using Cirrious.MvvmCross.Plugins.Messenger;
 using Prilara.Core.Helper;
@@ -146,21 +147,51 @@ namespace Prilara.Tests
             Assert.Equal(new[] { "toast: 该商品已在您的店铺上架" }, app.Launcher.TakeMessages());
         }
 
+        /// <summary>Buy now on the product shown, in its first size: the order screen on its settlement page.</summary>
+        void BuyNow()
+        {
+            app.Launcher.Tap("ByNowCommand");
+            app.Launcher.Tap("ChangedModelSizeCommand", "Models[0]");
+            app.Launcher.Tap("SubmitCommand");
+            app.Launcher.TakeMessages();
+        }
+
         [Fact]
         public void Buy_now_confirms_the_order_and_pays_unpaid_to_the_wait_pay_orders()
         {
             app.LogIn();
             app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[3]");
-            app.Launcher.Tap("ByNowCommand");
-            app.Launcher.Tap("ChangedModelSizeCommand", "Models[0]");
-            app.Launcher.Tap("SubmitCommand");
+            BuyNow();
             long pkid;
             lock (app.Store)
                 pkid = Agent.Cart.Single(c => c.ProductId == 3 && c.ModelTypeId == 301).PKID;
             Assert.Equal("OrderAffirmView (OrderAffirmViewModel)", app.Launcher.Screen());
             Assert.StartsWith(Url("/shopcart/settle/10001?pkid=" + pkid), app.Launcher.Show("Source")[0]);
 
-            // No Alipay client: the pay page opens in the app, and Alipay calls back unpaid.
+            // An order id of fewer than 10 digits is no order; the Alipay client pays the seeded order unpaid.
+            app.Launcher.Type("NavUrl", Url("/pay/index/123456789?payway=1"));
+            Assert.Equal(new[] { "toast: 订单错误" }, app.Launcher.TakeMessages());
+            app.Launcher.Type("NavUrl", Url("/pay/index/2025011000001?payway=1"));
+            Assert.Equal(new[] { "toast: 订单支付失败" }, app.Launcher.TakeMessages());
+            Assert.Equal("AgentOrderManagerView (AgentOrderManagerViewModel)", app.Launcher.Screen());
+            Assert.Contains("status=1", app.Launcher.Show("Source")[0]);
+
+            // The WeChat client answers unpaid through the app's pay entry screen: the app's fail callback.
+            app.Launcher.Back();
+            BuyNow();
+            app.Launcher.Type("NavUrl", Url("/pay/index/2025011000001?payway=2"));
+            Assert.Equal("AgentOrderManagerView (AgentOrderManagerViewModel)", app.Launcher.Screen());
+            Assert.Contains("status=1", app.Launcher.Show("Source")[0]);
+            Assert.Null(Config.WeixinPayFailCallback);
+        }
+
+        [Fact]
+        public void Without_the_wallet_clients_alipay_pays_on_its_page_and_wechat_is_alerted()
+        {
+            app.LogIn();
+            PackageManager.OtherPackages.Clear();
+            app.Launcher.Tap("HomeVM.JRRMCommand", "HomeVM.JinRiReMai[3]");
+            BuyNow();
             app.Launcher.Type("NavUrl", Url("/pay/index/2025011000001?payway=1"));
             Assert.Equal("AliPayView (AliPayViewModel)", app.Launcher.Screen());
             app.Launcher.Type("NavUrl", Url("/pay/alipaycallback?is_success=F"));
@@ -168,11 +199,9 @@ namespace Prilara.Tests
             Assert.Contains("status=1", app.Launcher.Show("Source")[0]);
 
             app.Launcher.Back();
-            app.Launcher.Tap("ByNowCommand");
-            app.Launcher.Tap("ChangedModelSizeCommand", "Models[0]");
-            app.Launcher.Tap("SubmitCommand");
+            BuyNow();
             app.Launcher.Type("NavUrl", Url("/pay/index/2025011000001?payway=2"));
-            Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages().Where(m => m.StartsWith("toast")));
+            Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages());
             Assert.Equal("AgentOrderManagerView (AgentOrderManagerViewModel)", app.Launcher.Screen());
         }
 

@@ -4,6 +4,9 @@ using System.Net.Http;
 using System.Text.RegularExpressions;
 using Cirrious.CrossCore;
 using Cirrious.MvvmCross.Plugins.Messenger;
+using Com.Alipay.Sdk.App;
+using Com.Umeng.Socialize.Controller;
+using Prilara.Core.Helper;
 using Prilara.Core.Messenger;
 using Prilara.Core.Services;
 using Prilara.Core.ViewModels;
@@ -36,23 +39,27 @@ namespace Prilara.Tests
         }
 
         [Fact]
-        public void My_orders_open_the_order_page_a_status_message_loads_its_list_and_a_pay_link_opens_the_settlement()
+        public void My_orders_open_the_order_page_whose_pay_link_pays_from_the_order_to_the_orders_to_ship()
         {
             Open(app, "OrderManageCommand");
             var first = app.Launcher.Show("Source").Single();
             Assert.Contains("/Agent/Order?firstOpen=true", first);
             Assert.Contains("全部订单（5）", Page(first));
 
-            Mvx.Resolve<IMvxMessenger>().Publish(new AgentOrderManagerMessage(this, AgentOrderManagerMessage.Tab.DFH));
-            var waiting = Page(app.Launcher.Show("Source").Single());
-            Assert.Contains("订单号 2025010900021 · 等待发货", waiting);
-            Assert.DoesNotContain("2025011000001", waiting);
-
             Mvx.Resolve<IMvxMessenger>().Publish(new AgentOrderManagerMessage(this, AgentOrderManagerMessage.Tab.WFK));
             var payLink = Regex.Match(Page(app.Launcher.Show("Source").Single()), "href=\"([^\"]*/shopcart/settle/[^\"]*)\"").Groups[1].Value;
             app.Launcher.Type("NavUrl", WebUtility.HtmlDecode(payLink));
             Assert.Equal("OrderAffirmView (OrderAffirmViewModel)", app.Launcher.Screen());
             Assert.Contains("orderid=2025011000001", app.Launcher.Show("Source").Single());
+
+            // Paid through the Alipay client: the order screen closes on the order list, which turns to the orders to ship.
+            PayTask.AnswerPaid = true;
+            app.Launcher.Type("NavUrl", Config.BaseUrl + "/pay/index/2025011000001?payway=1");
+            Assert.Equal(new[] { "toast: 支付成功" }, app.Launcher.TakeMessages());
+            Assert.Equal("AgentOrderManagerView (AgentOrderManagerViewModel)", app.Launcher.Screen());
+            var waiting = Page(app.Launcher.Show("Source").Single());
+            Assert.Contains("订单号 2025010900021 · 等待发货", waiting);
+            Assert.DoesNotContain("2025011000001", waiting);
         }
 
         [Fact]
@@ -102,7 +109,7 @@ namespace Prilara.Tests
         }
 
         [Fact]
-        public void Invite_friends_copies_the_invitation_with_the_account_id_and_a_missing_client_is_alerted()
+        public void Invite_friends_copies_and_shares_the_invitation_with_the_account_id()
         {
             Open(app, "InviteFriendsCommand");
             Assert.Equal("1、好友通过您的邀请链接注册并开店", app.Launcher.Show("JiangliDetail")[0]);
@@ -116,7 +123,8 @@ namespace Prilara.Tests
             Assert.Equal(new[] { text }, app.Launcher.Show("ShareSociety.SmsContent"));
 
             app.Launcher.Tap("ShareSociety.WeixinCommand");
-            Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages());
+            lock (UMServiceFactory.Posted)
+                Assert.EndsWith("http://m.invite.example/yaoqing/10001", UMServiceFactory.Posted.Last().Value.TargetUrl);
         }
     }
 }

@@ -2,7 +2,9 @@ using System.IO;
 using System.Linq;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Cirrious.CrossCore;
+using Com.Umeng.Socialize.Controller;
 using Prilara.Core.Helper;
 using Prilara.Core.Services;
 using Prilara.Server;
@@ -86,6 +88,7 @@ namespace Prilara.Tests
         public void Sharing_the_shop_alerts_the_missing_clients_and_copies_or_texts_its_link()
         {
             app.LogIn();
+            PackageManager.OtherPackages.Clear();
             app.Launcher.Tap("ShopVM.Header.HeaderRightCommand");
             var text = app.Launcher.Show("ShareContent")[0];
             Assert.Contains("小美的美妆铺", text);
@@ -114,7 +117,7 @@ namespace Prilara.Tests
         }
 
         [Fact]
-        public void Sharing_a_shop_product_sets_its_shop_prices_records_it_and_previews_it()
+        public void Sharing_a_shop_product_sets_its_shop_prices_shares_and_records_it_and_previews_it()
         {
             app.LogIn();
             app.Launcher.Type("ShopVM.NavUrl", "hybrid://app.shop.shareproductpage?productid=1");
@@ -136,7 +139,8 @@ namespace Prilara.Tests
             }
 
             app.Launcher.Tap("ShareCommand");
-            Assert.Equal(new[] { "toast: 您没有安装微信客户端" }, app.Launcher.TakeMessages());
+            lock (UMServiceFactory.Posted)
+                Assert.Equal("http://m.shop.example/s/10001/productdetail?productid=1", UMServiceFactory.Posted.Last().Value.TargetUrl);
             Assert.Contains(1, Mvx.Resolve<IRecommedProductService>().GetAll());
             app.Launcher.Tap("PreviewProductCommand");
             Assert.Equal("ShopSelfProductDetailView (ShopSelfProductDetailViewModel)", app.Launcher.Screen());

@@ -1,6 +1,6 @@
 // Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
 // Stand-in addition: AppPackageName and AppVersionName, the installed app's own package and version (there is no manifest
-// here to read them from); a launcher may set them. No other package is installed on the stand-in device.
+// here to read them from); a launcher may set them. OtherPackages, the other apps on the stand-in device.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -14,6 +14,10 @@ namespace Android.Content.PM {
 
 		static string appPackageName = "prilara.droid";
 		static string appVersionName = "1.0";
+
+		// The other apps installed on the device, by package name: the WeChat, QQ and Alipay clients that the app and its
+		// SDKs look for. A test may take them off for a device without them.
+		public static readonly List<string> OtherPackages = new List<string> { "com.tencent.mm", "com.tencent.mobileqq", "com.eg.android.AlipayGphone" };
 
 		PackageManager ()
 		{
@@ -46,7 +50,9 @@ namespace Android.Content.PM {
 
 		public IList<PackageInfo> GetInstalledPackages (PackageInfoFlags flags)
 		{
-			return new List<PackageInfo> { GetPackageInfo (AppPackageName, flags) };
+			var installed = new List<PackageInfo> { GetPackageInfo (AppPackageName, flags) };
+			installed.AddRange (OtherPackages.ConvertAll (name => new PackageInfo { PackageName = name }));
+			return installed;
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stands in for the Weixin open SDK (Com.Tencent.MM.Sdk), which can't be had here: a plain stand-in with the members the app calls. The Weixin client is not installed and nothing reaches a network.
+// Stands in for the Weixin open SDK (Com.Tencent.MM.Sdk), which can't be had here: a plain stand-in with the members the app calls. The Weixin client is on the device when its package is; it pays nothing unless a test says so, and nothing reaches a network.
 using System;
 
 namespace Com.Tencent.MM.Sdk.Modelbase {

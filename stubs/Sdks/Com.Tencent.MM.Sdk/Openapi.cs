@@ -1,8 +1,13 @@
-// Stands in for the Weixin open SDK (Com.Tencent.MM.Sdk), which can't be had here: a plain stand-in with the members the app calls. The Weixin client is not installed and nothing reaches a network.
+// Stands in for the Weixin open SDK (Com.Tencent.MM.Sdk), which can't be had here: a plain stand-in with the members the app calls. The Weixin client is on the device when its package is; it pays nothing unless a test says so, and nothing reaches a network.
 using System;
+using System.Linq;
+using Android.App;
 using Android.Content;
+using Android.Content.PM;
+using Android.OS;
 using Android.Runtime;
 using Com.Tencent.MM.Sdk.Modelbase;
+using Com.Tencent.MM.Sdk.Modelpay;
 
 namespace Com.Tencent.MM.Sdk.Openapi {
 
@@ -35,23 +40,56 @@ namespace Com.Tencent.MM.Sdk.Openapi {
 			return new WXAPI ();
 		}
 
-		// The Weixin client is not installed: the app can't register with it, no request reaches
-		// it, and no intent ever comes from it.
+		// Stand-in only, for the tests: the client answers the next pay requests as paid.
+		internal static bool AnswerPaid { get; set; }
+
+		// The extra of the client's intent that carries a pay answer's error code.
+		const string PayErrCodeExtra = "wxapi_pay_errcode";
+
+		// The Weixin client is on the device when its package is. It takes a pay request and, as the
+		// client does once the user is done in it, answers later by starting the app's pay entry activity
+		// (the one the app names "<package>.wxapi.WXPayEntryActivity") with an intent carrying the
+		// answer: unpaid (-1) unless a test set AnswerPaid.
 		sealed class WXAPI : Java.Lang.Object, IWXAPI {
 
 			public bool RegisterApp (string appId)
 			{
-				return false;
+				return PackageManager.OtherPackages.Contains ("com.tencent.mm");
 			}
 
 			public bool SendReq (BaseReq req)
 			{
-				return false;
+				if (!(req is PayReq) || !PackageManager.OtherPackages.Contains ("com.tencent.mm"))
+					return false;
+				var answer = new Intent (Application.Context, PayEntryActivity ()).PutExtra (PayErrCodeExtra, AnswerPaid ? "0" : "-1");
+				new Handler ().PostDelayed (() => Application.Context.StartActivity (answer), 300);
+				return true;
 			}
 
 			public bool HandleIntent (Intent intent, IWXAPIEventHandler handler)
 			{
-				return false;
+				string errCode = intent == null ? null : intent.GetStringExtra (PayErrCodeExtra);
+				if (errCode == null)
+					return false;
+				handler.OnResp (new PayResp { BaseRespErrCode = int.Parse (errCode) });
+				return true;
+			}
+
+			static Type PayEntryActivity ()
+			{
+				return AppDomain.CurrentDomain.GetAssemblies ()
+					.Where (assembly => assembly.GetReferencedAssemblies ().Any (name => name.Name == typeof (Activity).Assembly.GetName ().Name))
+					.SelectMany (assembly => assembly.GetTypes ())
+					.First (type => type.GetCustomAttributes (typeof (ActivityAttribute), false).Cast<ActivityAttribute> ()
+						.Any (activity => activity.Name != null && activity.Name.EndsWith (".wxapi.WXPayEntryActivity")));
+			}
+		}
+
+		// The answer to a pay request (type 5).
+		sealed class PayResp : BaseResp {
+
+			public override int Type {
+				get { return 5; }
 			}
 		}
 	}

@@ -1,7 +1,8 @@
-// Stands in for the Umeng social share SDK (Com.Umeng.Socialize), which can't be had here: a plain stand-in with the members the app calls. No share client is installed and nothing reaches a network.
+// Stands in for the Umeng social share SDK (Com.Umeng.Socialize), which can't be had here: a plain stand-in with the members the app calls. A share goes to the platform's client on the device; nothing reaches a network.
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.Content.PM;
 using Android.Runtime;
 using Com.Umeng.Socialize.Bean;
 using Com.Umeng.Socialize.Controller.Listener;
@@ -26,9 +27,13 @@ namespace Com.Umeng.Socialize.Controller {
 			}
 		}
 
+		// Stand-in only: each share posted, with the platform it went to, oldest first (lock it while reading).
+		public static readonly List<KeyValuePair<SHARE_MEDIA, BaseShareContent>> Posted = new List<KeyValuePair<SHARE_MEDIA, BaseShareContent>> ();
+
 		sealed class SocialService : Java.Lang.Object, IUMSocialService {
 
-			// Status a post completes with when the platform's client is not on the device.
+			// Status a post completes with when it went through, and when the platform's client is not on the device.
+			const int StatusShared = 200;
 			const int StatusClientNotInstalled = -1;
 
 			readonly SocializeEntity entity;
@@ -44,14 +49,18 @@ namespace Com.Umeng.Socialize.Controller {
 				this.content = content;
 			}
 
-			// No share client is installed, so every post fails at once: the listener hears the
-			// start and then a completion whose status is not the success status 200.
+			// The platform's client on the device takes the content set last, and the share is kept; the listener
+			// hears the start and then a completion with status 200, or at once a failure when there is no client.
 			public void PostShare (Activity activity, SHARE_MEDIA media, SocializeListeners.ISnsPostListener listener)
 			{
+				bool installed = PackageManager.OtherPackages.Contains (media.ClientPackage);
+				if (installed)
+					lock (Posted)
+						Posted.Add (new KeyValuePair<SHARE_MEDIA, BaseShareContent> (media, content));
 				if (listener == null)
 					return;
 				listener.OnStart ();
-				listener.OnComplete (media, StatusClientNotInstalled, entity);
+				listener.OnComplete (media, installed ? StatusShared : StatusClientNotInstalled, entity);
 			}
 		}
 	}
