@@ -1,7 +1,8 @@
 // Stand-in for MvvmCross 3's Android binding layer (Cirrious.MvvmCross.Binding.Droid: binding contexts that inflate
 // layouts, Android target bindings, the bindable adapter and list, grid, spinner and image views, layout attribute
 // helpers), which can't be had here. There is no XML layout inflater and no MvxBind parser: layouts come from the
-// Android stand-in's LayoutInflater, and bindings are the ones the code makes.
+// Android stand-in's LayoutInflater, and bindings are the ones the code makes. A layout inflated for a view model
+// reads its public properties once, as the layout's bindings do when the screen is drawn.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,6 +25,7 @@ using Cirrious.MvvmCross.Binding.Droid.BindingContext;
 using Cirrious.MvvmCross.Binding.Droid.ResourceHelpers;
 using Cirrious.MvvmCross.Binding.Droid.Views;
 using Cirrious.MvvmCross.Plugins.DownloadCache;
+using Cirrious.MvvmCross.ViewModels;
 
 namespace Cirrious.MvvmCross.Binding.Droid
 {
@@ -140,7 +142,29 @@ namespace Cirrious.MvvmCross.Binding.Droid.BindingContext
             var inflater = LayoutInflater;
             if (inflater == null)
                 throw new InvalidOperationException("No layout inflater: the view is not attached to a context yet");
-            return inflater.Inflate(resourceId, viewGroup, attachToRoot);
+            var view = inflater.Inflate(resourceId, viewGroup, attachToRoot);
+            ReadViewModel(DataContext);
+            return view;
+        }
+
+        /// <summary>What a layout's bindings do when the screen is drawn: each public property of the view model
+        /// is read once, an exception in a getter ignored.</summary>
+        public static void ReadViewModel(object viewModel)
+        {
+            if (!(viewModel is IMvxViewModel))
+                return;
+            foreach (var property in viewModel.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (property.GetGetMethod() == null || property.GetIndexParameters().Length != 0)
+                    continue;
+                try
+                {
+                    property.GetValue(viewModel, null);
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
     }
 

@@ -58,6 +58,13 @@ namespace Cirrious.MvvmCross.Droid.Fragging
         {
         }
 
+        /// <summary>The window shows the layout; its bindings then read the view model, as on a drawn screen.</summary>
+        public override void SetContentView(int layoutResID)
+        {
+            base.SetContentView(layoutResID);
+            MvxAndroidBindingContext.ReadViewModel(DataContext);
+        }
+
         public View BindingInflate(int resourceId, ViewGroup viewGroup)
         {
             return BindingContext.BindingInflate(resourceId, viewGroup);

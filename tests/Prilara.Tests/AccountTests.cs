@@ -150,8 +150,6 @@ namespace Prilara.Tests
         {
             LogIn("13800000002");
             app.Launcher.Tap("MyVm.AccountSettingsCommand");
-            // What the settings screen shows of the shop (its layout binds it): the shop is loaded from the server.
-            app.Launcher.Show("UserInfo");
             // An account without a payout account is offered to bind one.
             app.Launcher.Tap("ToAccountCommand");
             Assert.Equal("CashAccountNullView (CashAccountNullViewModel)", app.Launcher.Screen());
