@@ -127,7 +127,7 @@ namespace Prilara.Launcher
             WaitIdle();
         }
 
-        /// <summary>A clickable view on screen that shows the text, itself or in a view it holds.</summary>
+        /// <summary>A clickable view on screen whose caption is the text, itself or in a view it holds.</summary>
         static Android.Views.View ButtonShowing(Android.Views.View view, string text)
         {
             if (view == null || view.Visibility != Android.Views.ViewStates.Visible)
@@ -144,8 +144,14 @@ namespace Prilara.Launcher
             return null;
         }
 
+        /// <summary>
+        /// Whether a shown text in the view is the text: a caption, not the count of a badge (the app's round
+        /// MvxCircleLabel, as on a tab).
+        /// </summary>
         static bool Shows(Android.Views.View view, string text)
         {
+            if (view.Visibility != Android.Views.ViewStates.Visible || view is Prilara.Droid.Controls.MvxCircleLabel)
+                return false;
             var label = view as TextView;
             if (label != null)
                 return label.Text == text;
@@ -158,7 +164,7 @@ namespace Prilara.Launcher
             return false;
         }
 
-        /// <summary>What the screen shows for the property: text and numbers as they are, a list one line an item.</summary>
+        /// <summary>What the screen shows for the property: text, numbers and true/false as they are, a list one line an item.</summary>
         public List<string> Show(string path)
         {
             var value = Resolve(path);
@@ -175,7 +181,7 @@ namespace Prilara.Launcher
 
         static string Describe(object value)
         {
-            if (value == null || IsPlain(value.GetType()))
+            if (value == null || value is bool || IsPlain(value.GetType()))
                 return value == null ? "" : System.Convert.ToString(value, CultureInfo.InvariantCulture);
             return string.Join(" ", value.GetType().GetProperties()
                 .Where(p => p.GetIndexParameters().Length == 0 && IsPlain(p.PropertyType))

@@ -1,7 +1,7 @@
 // Stand-in for the app's backend, which can't be had: the logged-in seller's orders as web pages
-// (/agent/order, /agent/order/details), the buyers of those orders and their purchases
-// (/agent/customer/*), the agents the seller invited and the invitation texts (/agent/home/yaoqingpage,
-// /agent/home/loadteam). All need a valid token.
+// (/agent/order, /agent/order/details; a done order's lines link to their buyer show), the buyers of
+// those orders and their purchases (/agent/customer/*), the agents the seller invited and the
+// invitation texts (/agent/home/yaoqingpage, /agent/home/loadteam). All need a valid token.
 
 using System;
 using System.Collections.Generic;
@@ -139,8 +139,16 @@ namespace Prilara.Server
                 .Append("</h2><p>").Append(order.CreateTime.ToString("yyyy-MM-dd HH:mm")).Append(" · ")
                 .Append(WebUtility.HtmlEncode(buyer.RealName + " " + buyer.Mobile + " " + buyer.AreaName + " " + buyer.Address)).Append("</p><ul>");
             foreach (var line in order.Lines)
+            {
                 html.Append("<li>").Append(WebUtility.HtmlEncode(Title(call, line.ProductId))).Append(" ×").Append(line.Count)
-                    .Append(" ￥").Append(line.Price.ToString("0.00")).Append("</li>");
+                    .Append(" ￥").Append(line.Price.ToString("0.00"));
+                // A done order's line opens its buyer show in the app: to publish one, or to edit the one it has.
+                if (order.Status == EnumOrderStatusModel.Done)
+                    html.Append(' ').Append(line.BuyerShow == null
+                        ? Link(call, "/buyershow/publish?orderdetailid=" + line.OrderDetailId + "&pkid=0", "发布买家秀")
+                        : Link(call, "/buyershow/edit?orderdetailid=" + line.OrderDetailId + "&pkid=" + line.BuyerShow.PKID, "编辑买家秀"));
+                html.Append("</li>");
+            }
             return html.Append("</ul><p>合计 ￥").Append(order.Amount.ToString("0.00")).Append("</p></section>").ToString();
         }
 

@@ -57,6 +57,14 @@ namespace Prilara.Tests
                 Thread.Sleep(500);
             Assert.Equal(new[] { "7" }, app.Launcher.Show("MyVm.ShopCarCount"));
             Assert.Equal(new[] { "300.5" }, app.Launcher.Show("MyVm.InCome"));
+
+            // The poll's badge on "我的" (one order waits to pay) shows 1: the second advert is still what "1" taps.
+            while (app.Launcher.Show("OrderWaitPayNotify")[0] != "1" && clock.Elapsed < TimeSpan.FromSeconds(25))
+                Thread.Sleep(100);
+            Assert.Equal(new[] { "1" }, app.Launcher.Show("OrderWaitPayNotify"));
+            app.Launcher.Tap("MyVm.PictureRollingCommand", "1");
+            Assert.Equal("ShopProductDetailView (ShopProductDetailViewModel)", app.Launcher.Screen());
+            Assert.Equal(new[] { "5" }, app.Launcher.Show("ProductId"));
         }
 
         [Fact]
