@@ -62,6 +62,7 @@ namespace Com.Tencent.MM.Sdk.Openapi {
 				if (!(req is PayReq) || !PackageManager.OtherPackages.Contains ("com.tencent.mm"))
 					return false;
 				var answer = new Intent (Application.Context, PayEntryActivity ()).PutExtra (PayErrCodeExtra, AnswerPaid ? "0" : "-1");
+				// A moment later, as the client's screen hands back: the app keeps its callbacks after SendReq returns.
 				new Handler ().PostDelayed (() => Application.Context.StartActivity (answer), 300);
 				return true;
 			}
