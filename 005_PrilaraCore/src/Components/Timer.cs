@@ -35,7 +35,16 @@ namespace Prilara.Core.Components
                     // In synchronous mode the period is counted after the callback returns;
                     // otherwise callbacks run on the thread pool and may overlap.
                     if (waitForCallbackBeforeNextPeriod)
-                        tuple.Item1(tuple.Item2);
+                    {
+                        // A throwing callback must not end the loop, matching the asynchronous mode.
+                        try
+                        {
+                            tuple.Item1(tuple.Item2);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
                     else
                         Task.Run(() => tuple.Item1(tuple.Item2));
 
