@@ -10,6 +10,6 @@ namespace Prilara.Core.Helper
 
         public static readonly string Regex_Pwd = "^[0-9a-zA-Z`~!@#$%\\^&*()_+-={}|\\[\\]:\";'<>?,.]{6,20}$";
 
-        public static readonly string Regex_IdCard = "(^\\d{18}$)|(^\\d{15}$)";
+        public static readonly string Regex_IdCard = "(^\\d{17}[\\dXx]$)|(^\\d{15}$)";
     }
 }
