@@ -65,7 +65,7 @@ namespace Prilara.Core.Services
             }
             catch (Exception)
             {
-                return true;
+                return false;
             }
 
         }
