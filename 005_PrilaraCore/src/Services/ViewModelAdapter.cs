@@ -32,7 +32,11 @@ namespace Prilara.Core.Services
             // 直接将URL放viewModelName
             if (viewModelName.Equals("webviewmodel", StringComparison.OrdinalIgnoreCase))
             {
-                queryString = queryString.ToLower().Replace("url=", "").ToAppUrlWithToken();
+                if (queryString.StartsWith("url=", StringComparison.OrdinalIgnoreCase))
+                {
+                    queryString = queryString.Substring(4);
+                }
+                queryString = queryString.ToAppUrlWithToken();
                 ShowViewModel(queryString, (MvxViewModel)null);
                 return;
             }
@@ -128,11 +132,15 @@ namespace Prilara.Core.Services
                 var parmas = HttpTools.QueryParams(hybirdUri);
                 if (parmas.Values.Count > 0)
                 {
-                    ShowViewModel<BuyerShowViewModel>(new Dictionary<string, string>
+                    var buyerShowValues = new Dictionary<string, string>
                     {
-                        {"orderdetailid" ,parmas["orderdetailid"]},
-                        {"pkid" , parmas["pkid"]}
-                    });
+                        {"orderdetailid" ,parmas["orderdetailid"]}
+                    };
+                    if (parmas.ContainsKey("pkid"))
+                    {
+                        buyerShowValues.Add("pkid", parmas["pkid"]);
+                    }
+                    ShowViewModel<BuyerShowViewModel>(buyerShowValues);
                 }
             }
             else if (hybirdUri.ToLower().StartsWith(Config.BaseUrl))
