@@ -129,10 +129,9 @@ namespace Prilara.Core.ViewModels
                     new SexWrap(){Label="男",Id=1},
                     new SexWrap(){Label="女",Id=2}
                 };
-                // Reading Sex builds a new list each time and resets the selection to the second
-                // entry (Id 2). Any binding that reads Sex again overwrites the user's earlier
-                // choice.
-                SexSelectedItem = result[1];
+                // Reading Sex builds a new list each time. The selection defaults to the second
+                // entry (Id 2) only while no entry has been chosen yet.
+                if (SexSelectedItem == null || SexSelectedItem.Id == 0) SexSelectedItem = result[1];
                 return result;
             }
         }
@@ -212,7 +211,7 @@ namespace Prilara.Core.ViewModels
             {
                 City = result.data;
                 // FirstOrDefault leaves CitySelectedItem null when a province has no cities.
-                // Submit later reads CitySelectedItem.Value directly.
+                // Submit later sends an empty city part in that case.
                 CitySelectedItem = result.data.FirstOrDefault();
             }
         }
@@ -256,7 +255,7 @@ namespace Prilara.Core.ViewModels
                     "mobilephone=" + Phone,
                     "realname=" + Name,
                     "sex=" + SexSelectedItem.Id,
-                    "address=" + ProvinceSelectedItem.Value + "," + CitySelectedItem.Value,
+                    "address=" + (ProvinceSelectedItem != null ? ProvinceSelectedItem.Value : "") + "," + (CitySelectedItem != null ? CitySelectedItem.Value : ""),
                     "birthday_year=" + BirtydayYear,
                     "birthday_month=" + BirtydayMonth.Substring(0, BirtydayMonth.Length - 1),
                     "job=" + Job,
