@@ -185,6 +185,9 @@ namespace Prilara.Core.ViewModels
                 this.pageIndex =  result.data.CurrentPage; 
             }
                
+            else if (!isRefresh && this.pageIndex > 1)
+                this.pageIndex = this.pageIndex - 1; //加载失败  回退pageindex
+
             // IsLoading is cleared only when the request completes without throwing, because there
             // is no try/finally.
             this.IsLoading = false;
@@ -207,8 +210,8 @@ namespace Prilara.Core.ViewModels
         /// </summary>
         protected async void LoadMore()
         {
-            // The index is raised before the request; if that request returns null, it stays
-            // raised, because only a successful response writes pageIndex back.
+            // The index is raised before the request; if that request returns no data,
+            // LoadDataAsync lowers it again so the same page is requested next time.
             this.pageIndex = this.pageIndex + 1;  //加载更多  pageindex+1
             await LoadDataAsync();
             // The view is told that load-more has finished after the awaited load, even when no
