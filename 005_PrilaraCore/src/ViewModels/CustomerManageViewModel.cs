@@ -150,7 +150,12 @@ namespace Prilara.Core.ViewModels
             // A null result is treated as a network failure. The warning is shown, the list and
             // paging state stay as they were, and IsLoading is still cleared below.
             if (result == null)
+            {
                 messager.Alert("您的网络状况不甚佳");
+                // A failed load-more steps the counter back so the same page is requested again.
+                if (!isRefresh && pageIndex > 1)
+                    pageIndex--;
+            }
             if (result != null && result.data != null && result.data.Data != null)
             {
                 // The list is replaced on the first load and on a refresh. Otherwise the new page
