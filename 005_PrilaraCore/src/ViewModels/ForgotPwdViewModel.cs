@@ -240,13 +240,14 @@ namespace Prilara.Core.ViewModels
 
             #region do forgotpwd
 
-            // IsHandling is never reset on any path below. After a failure, GetAuthCodeCommand's
-            // can-execute stays false.
+            // IsHandling is cleared once the request returns, so GetAuthCodeCommand's
+            // can-execute recovers after a failure.
             IsHandling = true;
 
             // Values are trimmed here but the pattern checks above ran on the untrimmed text.
             var url = new AppUrl("/account/findpwd", "phone=" + Phone.Trim(), "smscode=" + AuthCode.Trim(), "newpwd=" + ConfirmPwd.Trim());
             var result = await HttpTools.RequestAsync<ResultBase<int>>(url);
+            IsHandling = false;
 
             #endregion
 
