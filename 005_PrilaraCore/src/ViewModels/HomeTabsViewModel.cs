@@ -627,6 +627,8 @@ namespace Prilara.Core.ViewModels
                 pageIndex = model.data.CurrentPage;
                 HasMore = model.data.HasMore;
                 TotalCount = model.data.TotalCount;
+                // The lists now hold more than the last first page, so the next refresh must rebuild them.
+                lastResultStr = null;
             }
 
             LoadMoreComplatedCommand.Execute(null);
