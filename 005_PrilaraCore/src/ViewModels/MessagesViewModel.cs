@@ -188,19 +188,20 @@ namespace Prilara.Core.ViewModels
                 {
                     // A refresh or the first load replaces the whole collection; otherwise the new
                     // page is appended to the items already shown.
+                    var page = WrapConverter.ConvertToWrapperClass(obj.data.Data, this);
                     if (Messages == null || isRefresh)
                     {
-                        Messages = WrapConverter.ConvertToWrapperClass(obj.data.Data, this);
+                        Messages = page;
                     }
                     else
                     {
-                        Messages.AddRange(WrapConverter.ConvertToWrapperClass(obj.data.Data, this));
+                        Messages.AddRange(page);
                     }
 
-                    foreach (var item in Messages)
+                    foreach (var item in page)
                     {
-                        // The loop walks every item in Messages, not only the page just added, so
-                        // after a load-more the earlier pages are decoded a second time.
+                        // The loop walks only the page just received, so items from earlier
+                        // pages are decoded once.
                         item.Item.Title = _base64Crypt.Decode(item.Item.Title);
                         item.Item.Summary = _base64Crypt.Decode(item.Item.Summary);
                     }
@@ -212,10 +213,19 @@ namespace Prilara.Core.ViewModels
                     HasMore = obj.data.HasMore;
                     TotalCount = obj.data.TotalCount;
                 }
+                else if (!isRefresh && Messages != null)
+                {
+                    this.pageIndex--;
+                }
             }
             catch (Exception ex)
             {
                 var error = ex.Message;
+                if (!isRefresh && Messages != null)
+                {
+                    this.pageIndex--;
+                }
+                message.Alert(error);
             }
             // Reached on both success and failure, so IsLoading always returns to false after a
             // call.
