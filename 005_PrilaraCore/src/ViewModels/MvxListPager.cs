@@ -19,6 +19,7 @@ namespace Prilara.Core.ViewModels
         readonly string LOAD_MORE_URL;
         string[] Params;
         Action<ResultT, bool> LoadComplatedCallBack;
+        bool lastLoadSucceeded;
 
         public MvxListPager(string loadUrl, Action<ResultT, bool> loadComplatedCallBack, string loadMoreUrl = null, string[] param = null)
         {
@@ -59,11 +60,14 @@ namespace Prilara.Core.ViewModels
         {
             // Increments before the request because GetParams reads PageIndex, e.g. 1 becomes 2
             // and the request sends "pg=2".
+            int previousPageIndex = PageIndex;
             PageIndex += 1;
             if (LOAD_URL == LOAD_MORE_URL)
                 await LoadDataAsync(false);
             else
                 await LoadMoreDataAsync();
+            if (!lastLoadSucceeded)
+                PageIndex = previousPageIndex;
 
             LoadMoreComplatedCommand.Execute(null);
         }
@@ -71,6 +75,7 @@ namespace Prilara.Core.ViewModels
         protected async Task LoadDataAsync(bool isRefresh = false)
         {
             IsLoading = true;
+            lastLoadSucceeded = false;
             try
             {
                 string[] param = GetParams();
@@ -84,11 +89,12 @@ namespace Prilara.Core.ViewModels
                         LoadComplatedCallBack(result.data.Data, isRefresh);
 
                     // Takes the server's page over the local one, so a failed or empty response
-                    // leaves the incremented PageIndex as it is.
+                    // leaves PageIndex for LoadMore to restore.
                     PageIndex = result.data.CurrentPage;
                     HasMore = result.data.HasMore;
                     TotalCount = result.data.TotalCount;
                     TotalPage = result.data.TotalPage;
+                    lastLoadSucceeded = true;
                 }
             }
             catch (Exception ex)
@@ -102,6 +108,7 @@ namespace Prilara.Core.ViewModels
         protected async Task LoadMoreDataAsync()
         {
             IsLoading = true;
+            lastLoadSucceeded = false;
             try
             {
                 string[] param = GetParams();
@@ -116,6 +123,7 @@ namespace Prilara.Core.ViewModels
                     HasMore = result.data.HasMore;
                     TotalCount = result.data.TotalCount;
                     TotalPage = result.data.TotalPage;
+                    lastLoadSucceeded = true;
                 }
             }
             catch (Exception ex)
