@@ -182,8 +182,8 @@ namespace Prilara.Core.ViewModels
 
         protected async void LoadMore()
         {
-            // The counter is advanced before the request and is not rolled back when the request
-            // fails, so a failed load skips that page unless a refresh resets it to 1.
+            // The counter is advanced before the request and is rolled back by LoadMoreAsync when
+            // the request fails, so the same page is requested again on the next load.
             pageIndex++;
 
             await LoadMoreAsync();
@@ -246,21 +246,28 @@ namespace Prilara.Core.ViewModels
             if (data == null)
             {
                 messager.Alert("您的网络状态不佳");
+                pageIndex--;
                 return;
             }
 
             if (!data.success || data.data == null)
             {
                 messager.Alert("系统繁忙");
+                pageIndex--;
                 return;
             }
 
             if (data.data.Data != null)
             {
+                if (this.Team == null)
+                {
+                    Team = new ObservableCollection<AgentTeam>();
+                }
+
                 foreach (var item in data.data.Data)
                 {
-                    // Appends to the list created by LoadDataAsync; Team is null until a first
-                    // load has returned a non-null Team, so paging must not run before that.
+                    // Appends to the list created by LoadDataAsync, or to an empty list created
+                    // above when no first load has returned a Team yet.
                     this.Team.Add(item);
                 }
             }
