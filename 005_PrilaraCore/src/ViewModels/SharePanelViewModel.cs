@@ -245,14 +245,15 @@ namespace Prilara.Core.ViewModels
             // and "b".
             var re = new Regex(@"<img\b[^<>]*?\bsrc[\s\t\r\n]*=[\s\t\r\n]*[""']?[\s\t\r\n]*(?<imgUrl>[^\s\t\r\n""'<>]*)[^<>]*?/?[\s\t\r\n]*>", RegexOptions.IgnoreCase);
             var matchs = re.Matches(content);
+            int shift = 0;
             foreach (Match match in matchs)
             {
-                // IndexOf finds the first occurrence of the matched text in the already edited
-                // string. If the same tag text occurs twice, the first copy gets marked again and
-                // the second stays inside a text element.
-                int index = content.IndexOf(match.Groups[0].Value);
+                // The match position is moved by the markers already inserted before it, so each
+                // occurrence of a tag is marked at its own place, even when the same tag text repeats.
+                int index = match.Index + shift;
                 content = content.Insert(index, "#$");
                 content = content.Insert(index + match.Groups[0].Value.Length + 2, "#$");
+                shift += 4;
             }
             // The split keeps empty entries, so adjacent tags or a tag at either end produce empty
             // strings, and appending those adds nothing.
