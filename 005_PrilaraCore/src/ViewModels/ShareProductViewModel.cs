@@ -76,7 +76,7 @@ namespace Prilara.Core.ViewModels
 
             // A missing reply or missing product leaves every bound property at its default and
             // leaves the table null.
-            if (ret != null && ret.data.Product != null)
+            if (ret != null && ret.data != null && ret.data.Product != null)
             {
                 _agentShopProducts = ret.data;
                 Title = _agentShopProducts.Product.Title;
@@ -438,6 +438,8 @@ namespace Prilara.Core.ViewModels
                 return new MvxCommand(
                       () =>
                       {
+                          if (this._agentShopProducts == null)
+                              return;
                           if (this._agentShopProducts != null && this._agentShopProducts.PKID == 0)
                           {
                               if (AddToMyShop() == 0)
@@ -475,6 +477,8 @@ namespace Prilara.Core.ViewModels
         /// </summary>
         private void Share()
         {
+            if (this._agentShopProducts == null)
+                return;
             _SharePanel.Title = this._agentShopProducts.Product.Title;
             _SharePanel.Content = this._agentShopProducts.Product.Title;
             _SharePanel.ImageUrl = this._agentShopProducts.Product.SmallImg;
