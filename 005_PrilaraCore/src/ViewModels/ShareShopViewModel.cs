@@ -108,7 +108,11 @@ namespace Prilara.Core.ViewModels
             this._SharePanel.Content = ShareContent;
             this._SharePanel.ImageUrl = this.ShopBanner;
             // Shop is only set when ShopInfo returns data. Sharing before that, or after that
-            // request fails, throws a NullReferenceException here.
+            // request fails, does nothing.
+            if (this.Shop == null)
+            {
+                return;
+            }
             this._SharePanel.Url = "http://m.shop.example/s/" + this.Shop.AgentUserId;
 
             // SelectedSharePlatformType is only set through ValidateAction. Before any button is
@@ -245,8 +249,7 @@ namespace Prilara.Core.ViewModels
         }
 
         /// <summary>
-        /// The share text is fetched asynchronously, but the shop info below is fetched with a
-        /// blocking call, so that call holds up whichever thread resumes after the first await.
+        /// The share text and the shop info below are both fetched asynchronously.
         /// </summary>
         async void LoadDataAsync()
         {
@@ -263,7 +266,7 @@ namespace Prilara.Core.ViewModels
             this.ShareContent = contentRresult == null ? "" : contentRresult.data;
 
             var requestUrl = new AppUrl("/Agent/Shop/ShopInfo");
-            var result = HttpTools.Request<ResultBase<AgentShop>>((string)requestUrl);
+            var result = await HttpTools.RequestAsync<ResultBase<AgentShop>>((string)requestUrl);
             // If the shop info request fails, the shop fields keep their previous values and no
             // alert is shown.
             if (result != null && result.data != null)
