@@ -55,7 +55,7 @@ namespace Prilara.Core.ViewModels
         {
             if (!string.IsNullOrEmpty(ShopName))
             {
-                var url = new AppUrl(string.Format("/agent/shop/changeinfo?shopname={0}", ShopName));
+                var url = new AppUrl(string.Format("/agent/shop/changeinfo?shopname={0}", System.Uri.EscapeDataString(ShopName)));
 
                 var ar = await HttpTools.RequestAsync<ResultBase>(url);
 

@@ -174,13 +174,13 @@ namespace Prilara.Core.ViewModels
         }
        /// <summary>
        /// Only the name is required. WeChat ID and phone are sent as they are, empty or null
-       /// included, and are not URL-escaped.
+       /// included, and all values are URL-escaped.
        /// </summary>
        async private void  UpdateShopInfo()
         {
          if (!string.IsNullOrEmpty(ShopName))
             {   
-                AppUrl url = new AppUrl(string.Format("/agent/shop/changeinfo?shopname={0}&weixin={1}&mobile={2}", ShopName, WeiXin, Phone));
+                AppUrl url = new AppUrl(string.Format("/agent/shop/changeinfo?shopname={0}&weixin={1}&mobile={2}", Uri.EscapeDataString(ShopName), Uri.EscapeDataString(WeiXin ?? ""), Uri.EscapeDataString(Phone ?? "")));
                 ResultBase result = await HttpTools.RequestAsync<ResultBase>(url);
                 // A null result is treated as a network failure and a false success flag as a
                 // rejected save. In either case Config.User keeps its old values.
@@ -300,6 +300,10 @@ namespace Prilara.Core.ViewModels
             {
                 // The list is not checked for duplicates, so uploading the same URL twice adds two
                 // entries.
+                if (BannerList == null)
+                {
+                    BannerList = new ObservableCollection<BannerWrap>();
+                }
                 BannerList.Insert(0, new BannerWrap(serial.data, this));
                 UpdateBanner(serial.data);
                 ClearSelected();
