@@ -194,8 +194,8 @@ namespace Prilara.Core.ViewModels
         /// <returns></returns>
         async Task LoadMoreDataAsync()
         {
-            // The page is advanced before the request. If the response is null, pageIndex keeps
-            // the advanced value.
+            // The page is advanced before the request. If the response is null, pageIndex is
+            // moved back to the previous value.
             pageIndex += 1;
             await LoadDataAsync();
             LoadMoreComplatedCommand.Execute(null);
@@ -233,6 +233,10 @@ namespace Prilara.Core.ViewModels
                 this.HasMore = result.data.HasMore;
                 this.TotalCount = result.data.TotalCount;
                 
+            }
+            else if (pageIndex > 1)
+            {
+                pageIndex -= 1;
             }
             this.IsLoading = false;
         }
