@@ -50,9 +50,10 @@ namespace Prilara.Droid.Controls
             }
             set
             {
-                // Only the first assignment builds the adapter and subscribes to
-                // CollectionChanged. Later assignments only replace the field.
+                // Each assignment rebuilds the adapter and moves the CollectionChanged
+                // subscription to the new collection.
                 _images = value;
+                _adapterOverloaded = false;
                 EnsureAdapterOverloaded();
             }
         }
@@ -74,6 +75,10 @@ namespace Prilara.Droid.Controls
 
         private void OnImagesChanged()
         {
+            if (_rootCollection != null)
+            {
+                _rootCollection.CollectionChanged -= OnCollectionChanged;
+            }
             _rootCollection = _images;
             if (_rootCollection != null)
             {
