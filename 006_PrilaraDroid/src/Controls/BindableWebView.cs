@@ -225,7 +225,7 @@ namespace Prilara.Droid.Controls
 
             public override void OnReceivedError(WebView view, [GeneratedEnum] ClientError errorCode, string description, string failingUrl)
             {
-                // Error stays set until the reload button clears it, so OnPageFinished does not
+                // Error stays set until the next page load starts, so OnPageFinished does not
                 // hide the error screen for the failed page.
                 Error = true;
 
@@ -245,6 +245,12 @@ namespace Prilara.Droid.Controls
                 ErrorView.Visibility = ViewStates.Visible;
                 webView = view;
                 base.OnReceivedError(view, errorCode, description, failingUrl);
+            }
+
+            public override void OnPageStarted(WebView view, string url, Bitmap favicon)
+            {
+                Error = false;
+                base.OnPageStarted(view, url, favicon);
             }
 
             public override void OnPageFinished(WebView view, string url)

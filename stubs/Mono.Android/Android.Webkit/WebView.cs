@@ -1,6 +1,6 @@
 // Stands in for the Android framework (Mono.Android), which can't be had here: a plain stand-in with the members the code calls.
 // Stand-in behaviour: no page is fetched or drawn. Loading a URL makes it the current page at once: it goes into the history,
-// and the chrome client hears progress 100, then the client hears the page finished. Going back loads the page before.
+// the client hears the page started, the chrome client hears progress 100, then the client hears the page finished. Going back loads the page before.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -91,6 +91,7 @@ namespace Android.Webkit {
 
 		void Finish (string url)
 		{
+			client.OnPageStarted (this, url, null);
 			chromeClient.OnProgressChanged (this, 100);
 			client.OnPageFinished (this, url);
 		}

@@ -12,6 +12,10 @@ namespace Android.Webkit {
 			return false;
 		}
 
+		public virtual void OnPageStarted (WebView view, string url, Android.Graphics.Bitmap favicon)
+		{
+		}
+
 		public virtual void OnPageFinished (WebView view, string url)
 		{
 		}
