@@ -121,7 +121,7 @@ namespace Prilara.Droid.Controls
 
         /// <summary>
         /// An item is highlighted only if it matches SelectedItem and the header is in theme
-        /// colour; this throws if SelectedItem is null while items exist.
+        /// colour; nothing is highlighted while SelectedItem is null.
         /// </summary>
         void SetSelectedItemColor()
         {
@@ -131,7 +131,7 @@ namespace Prilara.Droid.Controls
                 {
                     var tv = (TextView)DropDownContent.GetChildAt(i);
                     var colors = HomeTv.TextColors;
-                    if (tv.Text == SelectedItem.ToString() && colors.DefaultColor == ThemeColor)
+                    if (SelectedItem != null && tv.Text == SelectedItem.ToString() && colors.DefaultColor == ThemeColor)
                     {
                         tv.SetTextColor(ThemeColor);
                     }
