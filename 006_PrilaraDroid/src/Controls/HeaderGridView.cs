@@ -20,8 +20,8 @@ namespace Prilara.Droid.Controls
 
         private void initHeaderGridView()
         {
-            // Calls go through the override below.
-            SetClipChildren(false);
+            // Calls the base directly, since the override below ignores the value.
+            base.SetClipChildren(false);
         }
 
         List<FixedViewInfo> mHeaderViewInfos = new List<FixedViewInfo>();
