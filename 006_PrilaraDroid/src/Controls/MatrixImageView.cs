@@ -34,6 +34,7 @@ namespace Prilara.Droid.Controls
         PointF startPoint = new PointF();
         Matrix mMatrix = new Matrix();
         private DoubleGestureDetector mGestureDetector;
+        private GestureDetector mDoubleTapDetector;
         Android.Util.DisplayMetrics dm;
         private float mImageWidth, mImageHeight;
         public MatrixImageView(Context context) : base(context)
@@ -47,6 +48,8 @@ namespace Prilara.Droid.Controls
 
             SetOnTouchListener(this);
             mGestureDetector = new DoubleGestureDetector(this);
+            mDoubleTapDetector = new GestureDetector(context, new GestureDetector.SimpleOnGestureListener());
+            mDoubleTapDetector.SetOnDoubleTapListener(mGestureDetector);
             SetBackgroundColor(Color.Black);
             SetScaleType(ScaleType.FitCenter);
         }
@@ -70,6 +73,7 @@ namespace Prilara.Droid.Controls
         }
         public bool OnTouch(View v, MotionEvent e)
         {
+            mDoubleTapDetector?.OnTouchEvent(e);
             switch (e.ActionMasked)
             {
                 // 手指压下屏幕
@@ -241,8 +245,8 @@ namespace Prilara.Droid.Controls
             {
                 mCurrentMatrix.Set(mMatrix);
                 ImageMatrix = mCurrentMatrix;
+                SetScaleType(ScaleType.FitCenter);
             }
-            SetScaleType(ScaleType.FitCenter);
         }
 
         private bool checkRest()

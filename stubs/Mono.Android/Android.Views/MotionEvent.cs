@@ -13,6 +13,7 @@ namespace Android.Views {
 		MotionEvent (long downTime, long eventTime, MotionEventActions action, float x, float y)
 		{
 			Action = action;
+			EventTime = eventTime;
 			this.x = x;
 			this.y = y;
 		}
@@ -23,6 +24,8 @@ namespace Android.Views {
 		}
 
 		public MotionEventActions Action { get; set; }
+
+		public long EventTime { get; private set; }
 
 		public MotionEventActions ActionMasked {
 			get { return Action & MotionEventActions.Mask; }
