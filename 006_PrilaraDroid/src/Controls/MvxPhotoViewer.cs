@@ -113,7 +113,7 @@ namespace Prilara.Droid.Controls
         /// </summary>
         private void OnItemsSourceChanged()
         {
-            ImageList.Clear();
+            ImageList = new List<View>();
             foreach (var item in ItemsSource)
             {
                 ImageList.Add(GetGestureImageView(item.ToString()));
