@@ -196,15 +196,8 @@ namespace Prilara.Droid.Controls
 				return;
 			}
 
-			if (viewPager.Adapter == null)
-			{
-				viewPager.Adapter = new ImageAdapter(viewlist);
-				viewPager.CurrentItem = 9999;
-			}
-			else
-			{
-				viewPager.Adapter.NotifyDataSetChanged();
-			}
+			viewPager.Adapter = new ImageAdapter(viewlist);
+			viewPager.CurrentItem = 9999;
 
 			if (handler == null)
 			{
