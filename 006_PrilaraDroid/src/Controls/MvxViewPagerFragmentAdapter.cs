@@ -29,10 +29,11 @@ namespace Prilara.Droid.Controls
         
         Android.Support.V4.App.Fragment mCurrentFragment;
         ViewPager mViewPager;
-        FragmentManager fragmentManager;
+        Android.Support.V4.App.FragmentManager fragmentManager;
         int currentPageIndex;
+        Dictionary<int, Android.Support.V4.App.Fragment> fragmentsByPosition = new Dictionary<int, Android.Support.V4.App.Fragment>();
 
-        public MvxViewPagerFragmentAdapter(Context context,FragmentManager _fragmentManager,  List<FragmentInfo> fragments,ViewPager vp)
+        public MvxViewPagerFragmentAdapter(Context context,Android.Support.V4.App.FragmentManager _fragmentManager,  List<FragmentInfo> fragments,ViewPager vp)
             : base(_fragmentManager)
         {
             fragmentManager = _fragmentManager;
@@ -62,6 +63,7 @@ namespace Prilara.Droid.Controls
                 ((MvxFragment)currentFragment).DataContext = FragmentInfos[position].ViewModel;
             }
 
+            fragmentsByPosition[position] = (Android.Support.V4.App.Fragment)currentFragment;
             return currentFragment;
         }
 
@@ -98,7 +100,7 @@ namespace Prilara.Droid.Controls
         {
             try
             {
-                mCurrentFragment = FragmentsItem[position];
+                mCurrentFragment = fragmentsByPosition[position];
 
             }
             catch (Exception ex)
