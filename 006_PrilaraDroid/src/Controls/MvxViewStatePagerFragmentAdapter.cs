@@ -22,8 +22,7 @@ namespace Prilara.Droid.Controls
         Android.Support.V4.App.Fragment mCurrentFragment;
 
         /// <summary>
-        /// Every GetItem call appends, so as pages are recreated this list grows and its indices
-        /// drift from pager positions.
+        /// Indexed by pager position; a recreated page replaces the entry at its position.
         /// </summary>
         public List<Android.Support.V4.App.Fragment> FragmentsItem = new List<Android.Support.V4.App.Fragment>();
 
@@ -67,7 +66,9 @@ namespace Prilara.Droid.Controls
             var fragmentInfo = Fragments.ElementAt(position);
             var newFragment = global::Android.Support.V4.App.Fragment
                                      .Instantiate(_context, FragmentJavaName(fragmentInfo.FragmentType));
-            FragmentsItem.Add(newFragment);
+            while (FragmentsItem.Count <= position)
+                FragmentsItem.Add(null);
+            FragmentsItem[position] = newFragment;
             return newFragment;
         }
 
