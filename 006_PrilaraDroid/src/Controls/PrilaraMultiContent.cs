@@ -55,9 +55,9 @@ namespace Prilara.Droid.Controls
 				// Items that are not MsgContent come through as null here; an entry carrying an
 				// image URL is rendered as an image and its text is ignored.
 				var content = msg as MessageDetailViewModel.MsgContent;
-				if(msg == null)
+				if(content == null)
 				{
-					break;
+					continue;
 				}
 
 				if(!string.IsNullOrEmpty(content.BigSizeUrl))
