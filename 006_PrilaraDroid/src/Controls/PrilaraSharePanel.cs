@@ -90,7 +90,10 @@ namespace Prilara.Droid.Controls
 				// Assigning null keeps any handler already attached. That handler holds the
 				// command captured at attach time, not the new value.
 				if(weixinCommand != null)
+				{
 					EnsureCommandOverloaded(weixin_btn, weixinCommand, _weixinOverloaded);
+					_weixinOverloaded = true;
+				}
 			}
 		}
 
@@ -105,7 +108,10 @@ namespace Prilara.Droid.Controls
 			{
 				this.weixinZoneCommand = value;	
 				if(weixinZoneCommand != null)
+				{
 					EnsureCommandOverloaded(penyouq_btn, weixinZoneCommand, _penyouqOverloaded);
+					_penyouqOverloaded = true;
+				}
 			}
 		}
 
@@ -120,7 +126,10 @@ namespace Prilara.Droid.Controls
 			{
 				this.qqCommand = value;	
 				if(qqCommand != null)
+				{
 					EnsureCommandOverloaded(qqfriend_btn, qqCommand, _qqfriendOverloaded);
+					_qqfriendOverloaded = true;
+				}
 			}
 		}
 
@@ -135,7 +144,10 @@ namespace Prilara.Droid.Controls
 			{
 				this.qqzoneCommand = value;	
 				if(qqzoneCommand != null)
+				{
 					EnsureCommandOverloaded(qqzone_btn, qqzoneCommand, _qqzoneOverloaded);
+					_qqzoneOverloaded = true;
+				}
 			}
 		}
 
@@ -150,7 +162,10 @@ namespace Prilara.Droid.Controls
 			{
 				this.copylinkCommand = value;	
 				if(copylinkCommand != null)
+				{
 					EnsureCommandOverloaded(copylink_btn, copylinkCommand, _copylinkOverloaded);
+					_copylinkOverloaded = true;
+				}
 			}
 		}
 
@@ -165,7 +180,10 @@ namespace Prilara.Droid.Controls
 			{
 				this.smsCommand = value;	
 				if(smsCommand != null)
+				{
 					EnsureCommandOverloaded(sms_btn, smsCommand, _smsOverloaded);
+					_smsOverloaded = true;
+				}
 			}
 		}
 
@@ -201,7 +219,10 @@ namespace Prilara.Droid.Controls
 				// The cancel button already closes the dialog in initView. This adds the bound
 				// command on top of that.
 				if(_closePopupCommand != null)
+				{
 					EnsureCancelBtnCommandOverloaded(cancelBtn, _closePopupCommand, _closeOverloaded);
+					_closeOverloaded = true;
+				}
 			}
 		}
 		
@@ -251,8 +272,19 @@ namespace Prilara.Droid.Controls
 
 			overloaded = true;
 			tab.Click += (sender , args) => {
-				 ExecuteCommand(command);
+				 ExecuteCommand(CurrentCommand(tab) ?? command);
 			};
+		}
+
+		private ICommand CurrentCommand(Tab tab)
+		{
+			if (tab == weixin_btn) return weixinCommand;
+			if (tab == penyouq_btn) return weixinZoneCommand;
+			if (tab == qqfriend_btn) return qqCommand;
+			if (tab == qqzone_btn) return qqzoneCommand;
+			if (tab == copylink_btn) return copylinkCommand;
+			if (tab == sms_btn) return smsCommand;
+			return null;
 		}
 
 		private void EnsureCancelBtnCommandOverloaded(Button tab, ICommand command, bool overloaded)
@@ -262,7 +294,7 @@ namespace Prilara.Droid.Controls
 			
 			overloaded = true;
 			tab.Click += (sender , args) => {
-				ExecuteCommand(command);
+				ExecuteCommand(_closePopupCommand);
 			};
 		}
 	}
