@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Windows.Input;
 
 using Android.App;
@@ -282,22 +283,26 @@ namespace Prilara.Droid.Controls
             if (TabChanged != null)
             {
                 TabChanged(tv, new TabChangedEventArgs(index));
-
-                //执行command
-                ExecuteTabChangedCommand(index);
             }
+
+            //执行command
+            ExecuteTabChangedCommand(index);
         }
 
         /// <summary>
-        /// Works only when ItemsSource is an ObservableCollection of TabsWrap; any other source
-        /// makes the collection null and the lookup throws.
+        /// Looks up the tab's TabsWrap by counting only TabsWrap items, as InitTab does.
         /// </summary>
         void ExecuteTabChangedCommand(int index)
         {
-            var collection = ItemsSource as ObservableCollection<TabsWrap>;
-            if (TabChangedCommand != null && TabChangedCommand.CanExecute(collection[index].GroupId))
+            if (TabChangedCommand == null)
             {
-                TabChangedCommand.Execute(collection[index].GroupId);
+                return;
+            }
+
+            var tab = ItemsSource.OfType<TabsWrap>().ElementAt(index);
+            if (TabChangedCommand.CanExecute(tab.GroupId))
+            {
+                TabChangedCommand.Execute(tab.GroupId);
             }
         }
 
