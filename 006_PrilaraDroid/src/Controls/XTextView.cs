@@ -108,6 +108,8 @@ namespace Prilara.Droid.Controls
             // Only the first occurrence is colored, and only in the text present at construction.
             // Later text changes drop the span.
             var spanStartPostion = Text.IndexOf(span);
+            if (spanStartPostion < 0)
+                return;
             var spanEndPosition = spanStartPostion + span.Length;
             var style = new SpannableStringBuilder(Text);
             var color = new Color(spancolor);
