@@ -66,9 +66,9 @@ namespace Prilara.Droid.Controls
             this.RemoveAllViews();
             //判断文字
             string[] ArrayNames = Names.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
-            // Empty entries are dropped before counting, so "A,,B" gives 2 names. That count must
-            // equal the number of commands.
-            if (ArrayNames.Length != commands.Count)
+            // Empty entries are dropped before counting, so "A,,B" gives 2 names. When commands are
+            // given, that count must equal the number of commands.
+            if (commands != null && ArrayNames.Length != commands.Count)
             {
                 throw new Exception("命令数与与button数量不相等");
             }
@@ -96,7 +96,7 @@ namespace Prilara.Droid.Controls
                 {
                     // args.Index is the button's position in the names, which is also its index in
                     // commands.
-                    ExecuteCommand(commands[args.Index]);
+                    ExecuteCommand(commands != null ? commands[args.Index] : null);
                     Close();
                 };
                 this.AddView(b4);
