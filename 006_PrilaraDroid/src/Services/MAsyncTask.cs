@@ -14,11 +14,13 @@ namespace Prilara.Droid.Services
 
         protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
         {
-            // Gives this worker thread a Looper before the runnable runs. Loop() then blocks until
-            // the looper quits, so null is returned only after that.
+            // Gives this worker thread a Looper before the runnable runs. Loop() then handles the
+            // messages already due and returns once the looper quits, so null is returned only after that.
             Android.OS.Looper.Prepare();
 
             runnable.Run();
+
+            Android.OS.Looper.MyLooper().QuitSafely();
 
             Android.OS.Looper.Loop();
 

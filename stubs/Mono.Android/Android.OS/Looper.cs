@@ -19,7 +19,20 @@ namespace Android.OS {
 			get { return main; }
 		}
 
+		[ThreadStatic]
+		static Looper current;
+
 		public static void Prepare ()
+		{
+			current = new Looper ();
+		}
+
+		public static Looper MyLooper ()
+		{
+			return current;
+		}
+
+		public void QuitSafely ()
 		{
 		}
 
