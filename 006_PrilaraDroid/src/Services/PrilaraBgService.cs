@@ -36,6 +36,7 @@ namespace Prilara.Droid.Services
         /// </summary>
         public void StartService()
         {
+            this.Running = true;
             if (TaskHasStarted)
             { return; }
             TaskHasStarted = true;
