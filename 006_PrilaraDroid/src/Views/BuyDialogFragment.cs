@@ -30,6 +30,10 @@ namespace Prilara.Droid.Views
         /// Raised after the fly-to-cart animation finishes and the dialog has been dismissed.
         /// </summary>
         public event EventHandler AnimationEnd;
+        public BuyDialogFragment()
+        {
+        }
+
         public BuyDialogFragment(Context context)
         {
             _context = context;
@@ -45,7 +49,7 @@ namespace Prilara.Droid.Views
             // the dialog.
             header.Click += header_Click;
             rootView.Click += rootView_Click;//弹出对话框，参数标识是否是遮罩类MDialog为遮罩类
-            dialog = new MDialog(_context, true);
+            dialog = new MDialog(_context ?? Activity, true);
             dialog.SetContentView(rootView);
             return dialog;
         }
