@@ -181,7 +181,7 @@ namespace Prilara.Droid.Views
 						if (view != null) {
 							view.ImageUrl = messages [start_index].Item.Cover;
 						}					
-					} else {
+					} else if (messages [start_index].Item.Images != null) {
 						for (int i = 0; i < messages [start_index].Item.Images.Count; i++) {
 							// At most three images per post have tagged views, matching the three
 							// image slots of the triple layout.
