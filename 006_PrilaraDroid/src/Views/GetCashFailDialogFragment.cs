@@ -23,12 +23,16 @@ namespace Prilara.Droid.Views
         private Dialog dialog;
 
         /// <summary>
-        /// The fragment keeps its context only through this constructor, so Android cannot recreate
-        /// it without one.
+        /// The fragment keeps its context through this constructor; the parameterless one below lets
+        /// Android recreate it.
         /// </summary>
         public GetCashFailDialogFragment(Context context)
         {
             _context = context;
+        }
+
+        public GetCashFailDialogFragment()
+        {
         }
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
