@@ -134,7 +134,7 @@ namespace Prilara.Droid.Views
                 }
             }
             /// <summary>
-            /// ProductType 2 maps to view type 2; every other value, and a missing collection, maps
+            /// ProductType 2 maps to view type 0; every other value, and a missing collection, maps
             /// to 1. A failed lookup maps to 0. ListView expects view types in the range 0 to
             /// ViewTypeCount - 1, which is 0 or 1 here.
             /// </summary>
@@ -154,7 +154,7 @@ namespace Prilara.Droid.Views
                     {
                         if ((int)items[position].ProductType == 2)
                         {
-                            return 2;
+                            return 0;
                         }
                         else {
                             return 1;
@@ -392,8 +392,8 @@ namespace Prilara.Droid.Views
             if (isLoading == true) return;
 
             // Paging stops once the adapter count reaches TotalCount. This count comes from the
-            // header-wrapped adapter, so headers and footers are counted too.
-            if (listView.Adapter.Count >= HomeVM.TotalCount) return;
+            // inner adapter, so headers and footers are not counted.
+            if (mAdapter.Count >= HomeVM.TotalCount) return;
 
             // A page is fetched only when the last item is visible. Example: first 10 + visible 5
             // == total 15.
