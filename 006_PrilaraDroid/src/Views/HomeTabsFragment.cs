@@ -134,7 +134,7 @@ namespace Prilara.Droid.Views
 			//执行加载数据操作
 			if (isLoading)    //避免下拉刷新的浮动下圈到加载数据的数据层  
 				return;
-			else if (listView.Adapter.Count >= HomeTabsVM.TotalCount)
+			else if (mAdapter.Count >= HomeTabsVM.TotalCount)
 				return;
 			else if (firstVisibleItem + visibleItemCount != totalItemCount)
 				return;
