@@ -18,6 +18,10 @@ namespace Prilara.Droid.Views
         private View rootView;
         private Context _context;
 
+        public ProductEditDialogFragment()
+        {
+        }
+
         public ProductEditDialogFragment(Context context)
         {
             _context = context;
@@ -32,7 +36,7 @@ namespace Prilara.Droid.Views
             rootView = this.BindingInflate(Resource.Layout.ProductEditDialogFragment, null);
             // Uses a plain Dialog with the Transparent style rather than MDialog, so no mask
             // handling applies.
-            var dialog = new Dialog(_context, Resource.Style.Transparent);
+            var dialog = new Dialog(_context ?? Activity, Resource.Style.Transparent);
             dialog.SetContentView(rootView);
             return dialog;
         }
