@@ -117,9 +117,11 @@ namespace Prilara.Droid.Views
         public void popToActivity(Type type)
         {
             // Pops from the newest end until the named type is on top. If that type is missing,
-            // the stack empties and Last() throws.
+            // the stack empties and the loop returns.
             while (true)
             {
+                if (activityStack.Count == 0)
+                    return;
                 Activity activity = lastActivity();
                 if(activity == null)   
                     return;
