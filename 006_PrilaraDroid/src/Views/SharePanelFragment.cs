@@ -25,11 +25,15 @@ namespace Prilara.Droid.Views
         private Context _context;
         private MDialog dialog;
         /// <summary>
-        /// The dialog is built on this context, not the fragment's own activity.
+        /// The dialog is built on this context when one is given, else on the fragment's own activity.
         /// </summary>
         public SharePanelFragment(Context context)
         {
             _context = context;
+        }
+
+        public SharePanelFragment()
+        {
         }
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
@@ -42,7 +46,7 @@ namespace Prilara.Droid.Views
                 var cancel_btn = rootView.FindViewById<Button>(Resource.Id.sharepanel_cancel_btn);
                 cancel_btn.Click += cancel_btn_Click;
                 // False selects the MDialog variant without the mask.
-                dialog = new MDialog(_context, false);//弹出对话框，参数标识是否是遮罩类MDialog为遮罩类
+                dialog = new MDialog(_context ?? Activity, false);//弹出对话框，参数标识是否是遮罩类MDialog为遮罩类
                 dialog.SetContentView(rootView);
                 return dialog;
         }
