@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
@@ -88,9 +89,10 @@ namespace Prilara.Droid.Views
             if(isLoading)
                 return;
 
-            // The count here includes header and footer rows as well as the month header items, so
-            // it can reach TotalCount before every record is loaded.
-            if(listView.Adapter.Count >= WithdrawRecordVM.TotalCount)
+            // Only record items are counted here; month header items and header and footer rows
+            // are left out so the count matches TotalCount.
+            var records = WithdrawRecordVM.WithdrawRecords;
+            if(records != null && records.Count(r => !r.IsHeader) >= WithdrawRecordVM.TotalCount)
                 return;
 
             if((firstVisibleItem + visibleItemCount) != totalItemCount)
