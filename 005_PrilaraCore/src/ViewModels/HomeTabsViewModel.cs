@@ -546,8 +546,7 @@ namespace Prilara.Core.ViewModels
         /// </summary>
         protected void LoadMore()
         {
-            // Incremented before the request; if the request fails, pageIndex stays advanced
-            // unless a later response resets it from CurrentPage.
+            // Incremented before the request; if the request fails, LoadMoreAsync steps it back.
             pageIndex++;
             string[] data = GetSearchData();
             this.LoadMoreAsync(data);
@@ -630,6 +629,8 @@ namespace Prilara.Core.ViewModels
                 // The lists now hold more than the last first page, so the next refresh must rebuild them.
                 lastResultStr = null;
             }
+            else
+                pageIndex--;
 
             LoadMoreComplatedCommand.Execute(null);
             IsLoading = false;

@@ -1030,6 +1030,8 @@ namespace Prilara.Core.ViewModels
                 HasMore = result.data.HasMore;
                 TotalCount = result.data.TotalCount;
             }
+            else if (!isRefresh && pageindex > 1)
+                pageindex--;
             // The completion command runs whether or not the request returned data, so the view
             // can stop its load-more indicator either way.
             LoadMoreComplatedCommand.Execute(null);
@@ -1079,7 +1081,7 @@ namespace Prilara.Core.ViewModels
         protected void LoadMore()
         {
             // The page index goes up before the request. The server's CurrentPage then overwrites
-            // it once the request succeeds.
+            // it once the request succeeds; a failed request steps it back.
             pageindex++;
             LoadMoreDataAsync();
 
