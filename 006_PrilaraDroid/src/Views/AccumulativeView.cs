@@ -71,7 +71,7 @@ namespace Prilara.Droid.Views
             if(isLoading)
                 return;
 
-            if(listView.Adapter.Count >= AccumulativeVM.Page.TotalCount)
+            if(((HeaderViewListAdapter)listView.Adapter).WrappedAdapter.Count >= AccumulativeVM.Page.TotalCount)
                 return;
 
             if((firstVisibleItem + visibleItemCount) != totalItemCount)

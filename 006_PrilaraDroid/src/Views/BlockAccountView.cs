@@ -71,9 +71,8 @@ namespace Prilara.Droid.Views
             if(isLoading)
                 return;
 
-            // The adapter count can include header and footer rows, which reduces how many records
-            // can load before this stops paging.
-            if(listView.Adapter.Count >= BlockAccountVM.Page.TotalCount)
+            // Only the wrapped adapter's rows count, not the header and footer rows.
+            if(((HeaderViewListAdapter)listView.Adapter).WrappedAdapter.Count >= BlockAccountVM.Page.TotalCount)
                 return;
 
             if((firstVisibleItem + visibleItemCount) != totalItemCount)

@@ -71,7 +71,7 @@ namespace Prilara.Droid.Views
             }
 
             // Once the list holds TotalCount items, there is nothing left to fetch.
-            if (listView.Adapter.Count >= CustomerManageVM.TotalCount)
+            if (((HeaderViewListAdapter)listView.Adapter).WrappedAdapter.Count >= CustomerManageVM.TotalCount)
             {
                 return;
             }
