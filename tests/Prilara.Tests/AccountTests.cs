@@ -128,6 +128,14 @@ namespace Prilara.Tests
             app.Launcher.Tap("ForgotPwdCommand");
             Assert.Equal(new[] { "toast: 您的手机号还没有注册!" }, AskCode("13900000099"));
 
+            // A reset refused for a wrong code still lets a code be asked for.
+            app.Launcher.Type("Phone", "13800000002");
+            app.Launcher.Type("AuthCode", "000000");
+            app.Launcher.Type("Pwd", "forgot1");
+            app.Launcher.Type("ConfirmPwd", "forgot1");
+            app.Launcher.Tap("SubmitCommand");
+            Assert.Equal(new[] { "toast: 验证码错误" }, app.Launcher.TakeMessages());
+
             FillIn("13800000002", "forgot1", "forgot2");
             app.Launcher.Tap("SubmitCommand");
             Assert.Equal(new[] { "toast: 两次输入的密码不一致，请确认！" }, app.Launcher.TakeMessages());

@@ -68,6 +68,9 @@ namespace Prilara.Tests
             app.Launcher.Tap("HomeVM.HomeTabsVM[1].LoadMoreCommand");
             Assert.Equal(new[] { 1, 2, 6 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
             Assert.False(tab.HasMore);
+            // Coming back to the tab shows its first page again.
+            app.Launcher.Tap("HomeVM.TabChangedCommand", "1");
+            Assert.Equal(new[] { 1, 2 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));
 
             app.Launcher.Tap("HomeVM.HomeTabsVM[1].LiRunCommand");
             Assert.Equal(new[] { 6, 1 }, ProductIds("HomeVM.HomeTabsVM[1].AllProduct"));

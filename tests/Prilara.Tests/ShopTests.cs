@@ -82,6 +82,12 @@ namespace Prilara.Tests
                 Assert.StartsWith("/upload/file/", shop.Banner);
                 Assert.Equal(File.ReadAllBytes(picture), app.Store.Uploads[Path.GetFileName(shop.Banner)]);
             }
+
+            app.Launcher.Type("ShopName", "小美 & 小丽+");
+            app.Launcher.Tap("SubmitCommand");
+            Assert.Equal(new[] { "toast: 保存成功" }, app.Launcher.TakeMessages());
+            lock (app.Store)
+                Assert.Equal("小美 & 小丽+", app.Seller().Shop.ShopName);
         }
 
         [Fact]
