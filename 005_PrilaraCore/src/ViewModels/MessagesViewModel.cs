@@ -220,12 +220,11 @@ namespace Prilara.Core.ViewModels
             }
             catch (Exception ex)
             {
-                var error = ex.Message;
                 if (!isRefresh && Messages != null)
                 {
                     this.pageIndex--;
                 }
-                message.Alert(error);
+                message.Alert(ex.Message);
             }
             // Reached on both success and failure, so IsLoading always returns to false after a
             // call.

@@ -103,9 +103,8 @@ namespace Prilara.Droid.Controls
                 mCurrentFragment = fragmentsByPosition[position];
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string s = ex.Message;
             } 
         }
 

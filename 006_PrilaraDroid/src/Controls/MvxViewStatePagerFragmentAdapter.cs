@@ -94,9 +94,8 @@ namespace Prilara.Droid.Controls
                  mCurrentFragment = FragmentsItem[position];
 
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string s = ex.Message;
             } 
 
 

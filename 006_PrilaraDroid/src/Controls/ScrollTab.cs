@@ -112,9 +112,8 @@ namespace Prilara.Droid.Controls
                     isOverload = true;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string s = ex.Message;
             }
 
         }

@@ -195,8 +195,7 @@ namespace Prilara.Droid.Views
 						}
 					}
 				}
-			} catch (Exception ex) {
-				var msg = ex.Message;
+			} catch (Exception) {
 			}
 		}
 		void ft ()

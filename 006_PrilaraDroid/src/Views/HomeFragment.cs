@@ -486,9 +486,8 @@ namespace Prilara.Droid.Views
                     }
                 }
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                var str = ex.Message;
             }
 
         }

@@ -204,8 +204,7 @@ namespace Prilara.Droid.Views
 					start_index++;
 				}
 			}
-			catch (Exception ex) {
-				var _ = ex.Message;
+			catch (Exception) {
 			}			
 		}
 		#endregion

@@ -216,9 +216,8 @@ namespace Prilara.Droid.Views
                     start_index++;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var str = ex.Message;
             }
         }
         class MyAdapter : Cirrious.MvvmCross.Binding.Droid.Views.MvxAdapter
