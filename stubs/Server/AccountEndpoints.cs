@@ -14,7 +14,7 @@ namespace Prilara.Server
 {
     internal static class AccountEndpoints
     {
-        // The app's own checks (005 Helper/Constants.cs).
+        // The app's own checks (Prilara.Core Helper/Constants.cs).
         private const string PhonePattern = "^1\\d{10}$";
         private const string PasswordPattern = "^[0-9a-zA-Z`~!@#$%\\^&*()_+-={}|\\[\\]:\";'<>?,.]{6,20}$";
 

@@ -83,7 +83,7 @@ namespace Prilara.Tests
 
         /// <summary>
         /// On a device a new install runs in a new process, without the last one's background poll; here Setup runs
-        /// again in the same process, so that poll is stopped and 006's flag of one poll a process is cleared.
+        /// again in the same process, so that poll is stopped and Prilara.Droid's flag of one poll a process is cleared.
         /// </summary>
         static void EndBackgroundPoll()
         {
