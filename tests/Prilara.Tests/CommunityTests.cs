@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using Cynovio.Temai.AppModel;
 using Xunit;
 
 namespace Prilara.Tests
@@ -57,6 +58,23 @@ namespace Prilara.Tests
             app.Launcher.Back();
             app.Launcher.Tap("CommunityVM.RefreshCommand");
             Assert.Equal("0", app.Launcher.Show("CommunityVM.MessageGroups[1].WaitReadCount")[0]);
+
+            // With nine recommended posts, a refresh that finds the community home unchanged shows its first page again.
+            lock (app.Store)
+                app.Store.Community.Posts.AddRange(Enumerable.Range(900, 5).Select(id => new Message { MsgId = id, GroupId = 1, Title = "", Summary = "", IsRecommend = true }));
+            try
+            {
+                app.Launcher.Tap("CommunityVM.RefreshCommand");
+                app.Launcher.Tap("CommunityVM.LoadMoreCommand");
+                Assert.Equal(8, app.Launcher.Show("CommunityVM.Messages").Count);
+                app.Launcher.Tap("CommunityVM.RefreshCommand");
+                Assert.Equal(new[] { "4", "False" }, new[] { app.Launcher.Show("CommunityVM.Messages").Count.ToString(), app.Launcher.Show("CommunityVM.IsLoading")[0] });
+            }
+            finally
+            {
+                lock (app.Store)
+                    app.Store.Community.Posts.RemoveAll(p => p.MsgId >= 900);
+            }
         }
 
         [Fact]

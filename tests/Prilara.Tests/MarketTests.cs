@@ -7,6 +7,7 @@ using Cirrious.MvvmCross.Plugins.Messenger;
 using Prilara.Core.Helper;
 using Prilara.Core.Services;
 using Prilara.Core.ViewModels;
+using Prilara.Droid.Controls;
 using Xunit;
 
 namespace Prilara.Tests
@@ -89,6 +90,8 @@ namespace Prilara.Tests
             app.Launcher.Tap("HomeVM.Header.HeaderLeftCommand");
             app.Launcher.Tap("SearchCommand");
             Assert.Empty(app.Launcher.TakeMessages());
+            // The result list's header and footer, each once.
+            Assert.Equal(2, app.Launcher.Top.FindViewById<MvxListViewWithHeader>(Prilara.Droid.Resource.Id.SearchTabsListView).Adapter.Count);
             Assert.Empty(app.Launcher.Show("InputHistory"));
 
             app.Launcher.Type("SearchContent", "奶粉");
@@ -223,6 +226,9 @@ namespace Prilara.Tests
 
             app.Launcher.Type("NavUrl", Url("/shopcart/settle/10001?pkid=1"));
             Assert.Equal("OrderAffirmView (OrderAffirmViewModel)", app.Launcher.Screen());
+            app.Launcher.Back();
+            app.Launcher.Type("NavUrl", "hybrid://amjapp.uidelivery.deliveryselectpage?user=10001&pkid=1");
+            Assert.StartsWith(Url("/user/delivery/select?user=10001&pkid=1&defalutdelivery=&token="), app.Launcher.Show("Source")[0]);
             app.Launcher.Back();
             app.Launcher.Type("NavUrl", "hybrid://amjapp.back");
             Assert.Equal(Main, app.Launcher.Screen());

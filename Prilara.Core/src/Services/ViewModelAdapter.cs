@@ -219,9 +219,9 @@ namespace Prilara.Core.Services
             {
                 var parmas = HttpTools.QueryParams(url);
                 var deliveryAdrress = new AppUrl("/user/delivery/select", new string[]{
-                    "user=" + parmas["user"] ,
-                    "pkid=" + parmas["pkid"] ,
-                    "defalutdelivery=" + parmas["defalutdelivery"]
+                    "user=" + parmas.GetValueOrDefault("user") ,
+                    "pkid=" + parmas.GetValueOrDefault("pkid") ,
+                    "defalutdelivery=" + parmas.GetValueOrDefault("defalutdelivery")
                 });
                 ShowWebViewModel(deliveryAdrress.Url);
             }

@@ -173,11 +173,15 @@ namespace Prilara.Core.ViewModels
         //获取数据
         protected async override Task LoadDataAsync(bool isRefresh = false)
         {
-            // IsLoading stays true when the method leaves early because the cache is unchanged.
             IsLoading = true;
             //如果缓存已发生改变
-            if (!CommunityViewCache.IsChanged)
+            // A refresh shows the first page again even when the cache is unchanged, as it has
+            // reset PageIndex to 1; another load leaves early then.
+            if (!CommunityViewCache.IsChanged && !isRefresh)
+            {
+                IsLoading = false;
                 return;
+            }
             // The new text is saved before parsing, so the cache keeps it even if deserializing
             // fails.
             CommunityViewCache.Save(this);

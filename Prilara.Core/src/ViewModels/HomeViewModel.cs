@@ -242,7 +242,7 @@ namespace Prilara.Core.ViewModels
                 bool zzjxnull = GetSourceNull(ZZJX_SOURCE);
                 bool jjksnull = GetSourceNull(JJKS_SOURCE);
                 // ZzjxJjksHide is true only when both the in-progress list and the upcoming list
-                // have items. If either is null or empty, it is false.
+                // are null or empty. If either has items, it is false.
                 if (!zzjxnull && !jjksnull)
                 {
                     ZzjxJjksHide = true;

@@ -226,7 +226,7 @@ namespace Prilara.Droid.Controls
             {
                 // A fresh cell is inflated on every call, and convertView is not reused.
                 convertView = LayoutInflater.From(Context)
-                    .Inflate(2130903143, null);
+                    .Inflate(Resource.Layout.square_picture, null);
 
                 var img = convertView.FindViewById<XImageView>(Resource.Id.Addpicture_image);
                 if (img != null
@@ -237,7 +237,7 @@ namespace Prilara.Droid.Controls
                 }
                 else if (String.IsNullOrEmpty(Images[position]))
                 {
-                    img.SetImageResource(2130837508);
+                    img.SetImageResource(Resource.Drawable.AddPicture);
                 }
                 // Cells stay non-clickable so the touch reaches the grid's ItemClick and
                 // ItemLongClick rather than being consumed by the cell.

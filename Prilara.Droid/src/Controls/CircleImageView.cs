@@ -84,7 +84,7 @@ namespace Prilara.Droid.Controls
 
                 _onlyLoader.DisplayImage(
                    url
-                   , this, 2130837571, 1, null);
+                   , this, Resource.Drawable.s_placeholder, 1, null);
             }
         }
         public CircleImageView(Context context) : base(context)

@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using Prilara.Droid.Controls;
 using Cirrious.MvvmCross.Binding.BindingContext;
+using Cirrious.MvvmCross.Binding.Droid.Views;
 using Prilara.Core.ViewModels;
 using Android.Support.V4.View;
 using Android.Content.PM;
@@ -49,9 +50,9 @@ namespace Prilara.Droid.Views
             //重写适配器
             HeaderMvxAdapter header = listView.Adapter as HeaderMvxAdapter;
 
-            // The existing adapter is wrapped in a new header adapter that keeps the same headers
-            // and footers.
-            listView.Adapter = new HeaderMvxAdapter(header.Headers, header.Footers, listView.Adapter);
+            // The adapter inside the existing header adapter is wrapped in a new header adapter
+            // that keeps the same headers and footers.
+            listView.Adapter = new HeaderMvxAdapter(header.Headers, header.Footers, (IMvxAdapter)header.WrappedAdapter);
 
 
             // The tab results fragment is bound to the search view model's SearchVM, so results
